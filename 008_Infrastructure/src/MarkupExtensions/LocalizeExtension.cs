@@ -1,0 +1,134 @@
+using System;
+using System.Collections.Generic;
+using System.Windows;
+using System.Windows.Markup;
+using Infrastructure.resources;
+using System.Windows.Controls;
+
+namespace Infrastructure.MarkupExtensions
+{
+    [MarkupExtensionReturnType(typeof(string))]
+    public class  LocalizeExtension : MarkupExtension
+    {
+        /// <summary>
+        /// Format is applied with string.Format, so "{0}:" with "Name" gives "Name:".
+        /// </summary>
+        public string Format { get; set; }
+
+        /// <summary>
+        /// 0 = Nothing
+        /// 1 = Upper
+        /// 2 = Lower
+        /// 3 = Title case
+        /// </summary>
+        public int XCase { get; set; }
+        public string Key { get; set; }
+
+        DependencyObject targetObject;
+        DependencyProperty targetProperty;
+
+        public LocalizeExtension(string key)
+        {
+
+            Key = key;
+            // On a culture change the target gets the raw resource value, so Format and XCase are
+            // not applied again.
+            Translator.CultureChanged += (o, e) =>
+                {
+                    if (targetObject != null && targetProperty != null)
+                    {
+                        targetObject.SetValue(targetProperty, Resources.ResourceManager.GetObject(key));
+                    }
+                };
+
+            // Each extension instance adds this handler, so one culture change sets
+            // Translator.Culture once per instance, and each set raises CultureChanged to every
+            // target.
+            CultureHelper.Instance.CultureChanged += (s, e) => Translator.Culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+        }
+
+        public override object ProvideValue(IServiceProvider serviceProvider)
+        {
+            IProvideValueTarget service = (IProvideValueTarget)serviceProvider.GetService(typeof(IProvideValueTarget));
+            // For targets that aren't a dependency object or property these stay null, and culture
+            // changes leave that target unchanged.
+            targetObject = service.TargetObject as DependencyObject;
+            targetProperty = service.TargetProperty as DependencyProperty;
+
+            // GetObject returns null for an unknown key, and XCase 1 to 3 then throws.
+            string text = (string)Resources.ResourceManager.GetObject(Key);
+
+            if (!string.IsNullOrEmpty(Format))
+                text = string.Format(Format, text);
+
+            // Any other XCase value leaves the text as it is.
+            switch (XCase)
+            {
+                case 1:
+                    text = text.ToUpper();
+                    break;
+                case 2:
+                    text = text.ToLower();
+                    break;
+                case 3:
+                    // This uses CurrentCulture rather than the UI culture. ToTitleCase leaves
+                    // words that are entirely uppercase unchanged.
+                    var cultureInfo = System.Threading.Thread.CurrentThread.CurrentCulture;
+                    var textInfo = cultureInfo.TextInfo;
+                    text = textInfo.ToTitleCase(text);
+                    break;
+            }
+
+            return text;
+        }
+
+        public static class Translator
+        {
+            static EventHandler eh;
+            internal static event EventHandler CultureChanged
+            {
+                // This is a lock-free add: it retries the CompareExchange until no other thread
+                // has swapped the delegate in between.
+                add
+                {
+                    EventHandler handler2;
+                    EventHandler comparand = eh;
+                    do
+                    {
+                        handler2 = comparand;
+                        EventHandler handler3 = (EventHandler)Delegate.Combine(handler2, value);
+                        comparand = System.Threading.Interlocked.CompareExchange<EventHandler>(ref eh, handler3, handler2);
+                    }
+                    while (comparand != handler2);
+                }
+                remove
+                {
+                    EventHandler handler2;
+                    EventHandler comparand = eh;
+                    do
+                    {
+                        handler2 = comparand;
+                        EventHandler handler3 = (EventHandler)Delegate.Remove(handler2, value);
+                        comparand = System.Threading.Interlocked.CompareExchange<EventHandler>(ref eh, handler3, handler2);
+                    }
+                    while (comparand != handler2);
+                }
+            }
+
+            public static System.Globalization.CultureInfo Culture
+            {
+                get { return System.Threading.Thread.CurrentThread.CurrentUICulture; }
+                set
+                {
+                    // Only the calling thread's UI culture is set before listeners are notified.
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = value;
+
+                    if (eh != null)
+                    {
+                        eh(null, EventArgs.Empty);
+                    }
+                }
+            }
+        }
+    }
+}
