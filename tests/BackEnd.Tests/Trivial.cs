@@ -1,0 +1,2 @@
+using Xunit;
+namespace BackEnd.Tests { public class Trivial { [Fact] public void Runs() { Assert.True(true); } } }
