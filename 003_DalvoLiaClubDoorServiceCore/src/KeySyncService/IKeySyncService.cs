@@ -9,5 +9,8 @@ namespace DalvoLia.Club.DoorService.Core.KeySyncService {
 
         [OperationContractAttribute(Action="http://tempuri.org/IKeySyncService/getKeySyncFileList", ReplyAction="http://tempuri.org/IKeySyncService/getKeySyncFileListResponse")]
         System.Collections.Generic.List<string> getKeySyncFileList();
+
+        [OperationContractAttribute(Action="http://tempuri.org/IKeySyncService/getRecipFileLists", ReplyAction="http://tempuri.org/IKeySyncService/getRecipFileListsResponse")]
+        RecipBlobLists getRecipFileLists();
     }
 }

@@ -27,5 +27,9 @@ namespace DalvoLia.Club.DoorService.Core.KeySyncService {
         public System.Collections.Generic.List<string> getKeySyncFileList() {
             return base.Channel.getKeySyncFileList();
         }
+        
+        public DalvoLia.Club.DoorService.Core.KeySyncService.RecipBlobLists getRecipFileLists() {
+            return base.Channel.getRecipFileLists();
+        }
     }
 }

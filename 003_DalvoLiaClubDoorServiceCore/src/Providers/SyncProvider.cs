@@ -18,7 +18,7 @@ using System.Runtime.CompilerServices;
 using DalvoLia.DataAccess;
 using System.ServiceModel;
 using Infrastructure;
-using ServiceContracts;
+using DalvoLia.Club.DoorService.Core.KeySyncService;
 using Timer = System.Timers.Timer;
 
 namespace DalvoLia.Club.DoorService.Core.Providers

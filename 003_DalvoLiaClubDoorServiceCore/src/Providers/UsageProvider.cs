@@ -8,11 +8,11 @@ using DalvoLia.Club.DoorService.Core.Properties;
 using DalvoLia.Club.Model;
 using Infrastructure;
 using DalvoLia.Club.Common;
-using DalvoLia.Franchise.Service.Model;
+using Franchise.Service.Model;
 using Framework.Model.DataModel;
 using Framework.Objects;
 using DalvoLia.Club.DoorService.Core.Model;
-using ServiceContracts;
+using DalvoLia.Club.DoorService.Core.UsageService;
 using System.ComponentModel;
 using System.Timers;
 using System.Net.Http;
@@ -89,7 +89,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
                          where !usage.SentToAzureQueue.HasValue
                          select usage;
 
-            foreach (Usage usage in usages)
+            foreach (DalvoLia.Club.Model.Usage usage in usages)
             {
                 try
                 {

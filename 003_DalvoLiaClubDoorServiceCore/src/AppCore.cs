@@ -1,0 +1,266 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.ServiceModel;
+using DalvoLia.Club.DoorService.Core.ClubSettings;
+using DalvoLia.Club.DoorService.Core.Enumerations;
+using DalvoLia.Club.DoorService.Core.Model;
+using DalvoLia.Club.DoorService.Core.Properties;
+using DalvoLia.Club.DoorService.Core.Providers;
+using DalvoLia.Club.DoorService.Core.Services;
+using DalvoLia.Club.Model;
+using Framework.Objects;
+using Infrastructure;
+
+namespace DalvoLia.Club.DoorService.Core
+{
+    /// <summary>
+    /// The engine of the door service. Start builds and starts every provider from the settings,
+    /// fetches the club settings, initializes the key caches and opens the IDoorRemote host; Stop
+    /// undoes it. Restart asks the service program to run the engine again.
+    /// </summary>
+    public class AppCore
+    {
+        private static readonly AppCore _instance = new AppCore();
+        private static readonly object _logLock = new object();
+
+        private readonly object _startLock = new object();
+        private bool _started;
+        private ServiceHost _doorRemoteHost;
+        private readonly List<AccessProviderBase> _accessProviders = new List<AccessProviderBase>();
+
+        public static AppCore Instance
+        {
+            get { return _instance; }
+        }
+
+        public static bool EnableSyncFileDebugging
+        {
+            get { return Settings.Default.EnableSyncFileDebugging; }
+        }
+
+        public event EventHandler Restart;
+
+        public SyncProvider SyncProvider { get; private set; }
+        public UsageProvider UsageProvider { get; private set; }
+        public UpdaterProvider UpdaterProvider { get; private set; }
+
+        public IEnumerable<AccessProviderBase> AccessProviders
+        {
+            get { return _accessProviders; }
+        }
+
+        public Franchise.Service.Model.MembersTanning[] ManagedTannings { get; private set; }
+        public BannedKeyModel[] BannedKeys { get; private set; }
+        public ClubTrustModel[] ClubTrusts { get; private set; }
+        public Franchise.Service.Model.Club Club { get; private set; }
+        public ClubTanningModel ClubTanning { get; private set; }
+
+        /// <summary>
+        /// Called again while running (a restart), it stops the running engine first.
+        /// </summary>
+        public void Start(string[] args)
+        {
+            lock (_startLock)
+            {
+                if (_started)
+                    Stop();
+
+                Debug("Starting the door service " + typeof(AppCore).Assembly.GetName().Version);
+
+                SyncProvider = Run("SyncProvider", () => { var p = new SyncProvider(); p.Start(); return p; });
+                // These two start themselves when they are created.
+                UsageProvider = Run("UsageProvider", () => new UsageProvider());
+                UpdaterProvider = Run("UpdaterProvider", () => new UpdaterProvider());
+
+                StartDoorProviders();
+
+                Run("club settings", () =>
+                {
+                    SetupManagedTanning();
+                    SetupBannedKeyList();
+                    SetupClubTrusts();
+                    TryGetMiscClubSettings();
+                    return true;
+                });
+
+                Run("key caches", () =>
+                {
+                    StaffSecurityKeyCache.Instance.Initialize();
+                    MemberSecurityKeyCache.Instance.Initialize();
+                    return true;
+                });
+
+                _doorRemoteHost = Run("IDoorRemote host", () =>
+                {
+                    var host = new ServiceHost(typeof(DoorRemote));
+                    host.Open();
+                    foreach (var endpoint in host.Description.Endpoints)
+                        Debug("IDoorRemote listening at " + endpoint.Address);
+                    return host;
+                });
+
+                _started = true;
+                Debug("The door service is running");
+            }
+        }
+
+        public void Stop()
+        {
+            lock (_startLock)
+            {
+                Debug("Stopping the door service");
+
+                if (_doorRemoteHost != null)
+                {
+                    Run("IDoorRemote host close", () => { _doorRemoteHost.Abort(); return true; });
+                    _doorRemoteHost = null;
+                }
+
+                foreach (var provider in new ProviderBase[] { SyncProvider, UsageProvider, UpdaterProvider }.Concat(_accessProviders).Where(p => p != null))
+                    Run(provider.GetType().Name + " stop", () => { provider.Stop(); return true; });
+                _accessProviders.Clear();
+
+                _started = false;
+                Debug("The door service has stopped");
+            }
+        }
+
+        /// <summary>
+        /// For each COM port of the configured doors: the controller status provider reads the
+        /// controllers and gives the port up again, then the access provider named by the
+        /// AccessProvider setting takes the port with that port's doors.
+        /// </summary>
+        private void StartDoorProviders()
+        {
+            List<DoorModel> doors = Settings.Default.Doors ?? new List<DoorModel>();
+            Type accessProviderType = Type.GetType(Settings.Default.AccessProvider);
+            if (accessProviderType == null)
+            {
+                Debug("ERROR: the AccessProvider setting names no known type: " + Settings.Default.AccessProvider);
+                return;
+            }
+
+            foreach (int portNumber in doors.Select(d => d.COMPort).Distinct())
+            {
+                DoorModel[] portDoors = doors.Where(d => d.COMPort == portNumber).ToArray();
+                COMPorts port = (COMPorts)Enum.Parse(typeof(COMPorts), "COM" + portNumber);
+
+                var controllerStatusProvider = new ControllerStatusProvider(portDoors, port);
+                Run("ControllerStatusProvider " + port, () => { controllerStatusProvider.Start(); return true; });
+                Run("ControllerStatusProvider " + port + " stop", () => { controllerStatusProvider.Stop(); return true; });
+
+                var accessProvider = (AccessProviderBase)Activator.CreateInstance(accessProviderType, new object[] { portDoors, port });
+                _accessProviders.Add(accessProvider);
+                Run(accessProviderType.Name + " " + port, () => { accessProvider.Start(); return true; });
+            }
+        }
+
+        /// <summary>
+        /// Runs one step of the start or stop; a step that fails is logged and the others go on.
+        /// </summary>
+        private static T Run<T>(string step, Func<T> action)
+        {
+            try
+            {
+                Debug("Starting " + step);
+                T result = action();
+                Debug("Done " + step);
+                return result;
+            }
+            catch (Exception ex)
+            {
+                Debug("ERROR " + step + ": " + ex.GetBaseException().Message);
+                return default(T);
+            }
+        }
+
+        #region Club settings
+
+        public void SetupManagedTanning()
+        {
+            ManagedTannings = Fetch("managed tannings", broker => broker.GetManagedTannings(Settings.Default.Club.ClubID), ManagedTannings);
+        }
+
+        public void SetupBannedKeyList()
+        {
+            BannedKeys = Fetch("banned keys", broker => broker.GetBannedKeys(), BannedKeys);
+        }
+
+        public void SetupClubTrusts()
+        {
+            ClubTrusts = Fetch("club trusts", broker => broker.GetClubTrusts(Settings.Default.Club.ClubID), ClubTrusts);
+        }
+
+        public void TryGetMiscClubSettings()
+        {
+            Club = Fetch("club", broker => broker.GetClub(Settings.Default.Club.ClubGUID), Club);
+            ClubTanning = Fetch("club tanning settings", broker => broker.GetClubTanning(Settings.Default.Club.ClubID), ClubTanning);
+        }
+
+        /// <summary>
+        /// Asks the club settings service; when the call fails the value fetched before is kept.
+        /// </summary>
+        private static T Fetch<T>(string what, Func<IClubSettings, Result<T>> call, T previous)
+        {
+            T value = previous;
+            ServiceInvoker.UsingFactory<IClubSettings>(broker =>
+            {
+                try
+                {
+                    Result<T> result = call(broker);
+                    if (result != null && result.Success)
+                    {
+                        value = result.Data;
+                        Debug("Fetched " + what);
+                    }
+                    else
+                    {
+                        Debug("Could not fetch " + what + ": " + (result == null ? "no answer" : result.Message));
+                    }
+                }
+                catch (Exception ex)
+                {
+                    Debug("ERROR fetching " + what + ": " + ex.GetBaseException().Message);
+                }
+            }, true);
+            return value;
+        }
+
+        #endregion
+
+        /// <summary>
+        /// Logs what a door's controller reported.
+        /// </summary>
+        public void StoreControllerData(string doorType, int doorId, string controllerType, string controllerId, int clubId, DateTime updateTime)
+        {
+            Debug("Controller data of door " + doorId + " (" + doorType + ") in club " + clubId + ": type " + controllerType + ", ID " + controllerId + " at " + updateTime.ToString("u"));
+        }
+
+        protected virtual void OnRestart()
+        {
+            Debug("Restarting the door service");
+            EventHandler handler = Restart;
+            if (handler != null)
+                handler(this, EventArgs.Empty);
+        }
+
+        public static void Debug(string message)
+        {
+            string line = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss.fff") + " " + message;
+            lock (_logLock)
+            {
+                Console.WriteLine(line);
+                try
+                {
+                    Directory.CreateDirectory(ProviderBase.LOG_DIRECTORY);
+                    File.AppendAllText(ProviderBase.LOG_DIRECTORY + "DoorService_" + DateTime.Now.ToString("yyyyMMdd") + ".log", line + Environment.NewLine);
+                }
+                catch (Exception)
+                {
+                }
+            }
+        }
+    }
+}

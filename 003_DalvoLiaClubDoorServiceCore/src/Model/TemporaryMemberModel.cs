@@ -1,0 +1,6 @@
+namespace DalvoLia.Club.DoorService.Core.Model
+{
+    public class TemporaryMemberModel
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace DalvoLia.Club.Model
+{
+    public class AuthUser
+    {
+    }
+}

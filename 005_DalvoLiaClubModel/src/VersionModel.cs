@@ -1,0 +1,7 @@
+namespace DalvoLia.Club.Model
+{
+    public class VersionModel
+    {
+        public string Version { get; set; }
+    }
+}
