@@ -2,9 +2,13 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.ServiceModel;
+using System.Timers;
 using DalvoLia.Club.DoorService.Core.ClubSettings;
 using DalvoLia.Club.DoorService.Core.Enumerations;
+using DalvoLia.Club.DoorService.Core.HeartbeatService;
 using DalvoLia.Club.DoorService.Core.Model;
 using DalvoLia.Club.DoorService.Core.Properties;
 using DalvoLia.Club.DoorService.Core.Providers;
@@ -24,10 +28,12 @@ namespace DalvoLia.Club.DoorService.Core
     {
         private static readonly AppCore _instance = new AppCore();
         private static readonly object _logLock = new object();
+        private static readonly TimeSpan HEARTBEAT_INTERVAL = TimeSpan.FromMinutes(5);
 
         private readonly object _startLock = new object();
         private bool _started;
         private ServiceHost _doorRemoteHost;
+        private Timer _heartbeatTimer;
         private readonly List<AccessProviderBase> _accessProviders = new List<AccessProviderBase>();
 
         public static AppCore Instance
@@ -69,14 +75,14 @@ namespace DalvoLia.Club.DoorService.Core
 
                 Debug("Starting the door service " + typeof(AppCore).Assembly.GetName().Version);
 
-                SyncProvider = Run("SyncProvider", () => { var p = new SyncProvider(); p.Start(); return p; });
+                SyncProvider = Run("Start SyncProvider", () => { var p = new SyncProvider(); p.Start(); return p; });
                 // These two start themselves when they are created.
-                UsageProvider = Run("UsageProvider", () => new UsageProvider());
-                UpdaterProvider = Run("UpdaterProvider", () => new UpdaterProvider());
+                UsageProvider = Run("Start UsageProvider", () => new UsageProvider());
+                UpdaterProvider = Run("Start UpdaterProvider", () => new UpdaterProvider());
 
                 StartDoorProviders();
 
-                Run("club settings", () =>
+                Run("Fetch club settings", () =>
                 {
                     SetupManagedTanning();
                     SetupBannedKeyList();
@@ -85,14 +91,27 @@ namespace DalvoLia.Club.DoorService.Core
                     return true;
                 });
 
-                Run("key caches", () =>
+                Run("Initialize key caches", () =>
                 {
                     StaffSecurityKeyCache.Instance.Initialize();
                     MemberSecurityKeyCache.Instance.Initialize();
                     return true;
                 });
 
-                _doorRemoteHost = Run("IDoorRemote host", () =>
+                // The first heartbeat goes out a second after the start, on the timer's thread.
+                Run("Start heartbeat", () =>
+                {
+                    _heartbeatTimer = new Timer(1000);
+                    _heartbeatTimer.Elapsed += (sender, e) =>
+                    {
+                        ((Timer)sender).Interval = HEARTBEAT_INTERVAL.TotalMilliseconds;
+                        SendHeartbeat();
+                    };
+                    _heartbeatTimer.Start();
+                    return true;
+                });
+
+                _doorRemoteHost = Run("Open IDoorRemote host", () =>
                 {
                     var host = new ServiceHost(typeof(DoorRemote));
                     host.Open();
@@ -114,12 +133,19 @@ namespace DalvoLia.Club.DoorService.Core
 
                 if (_doorRemoteHost != null)
                 {
-                    Run("IDoorRemote host close", () => { _doorRemoteHost.Abort(); return true; });
+                    Run("Close IDoorRemote host", () => { _doorRemoteHost.Abort(); return true; });
                     _doorRemoteHost = null;
                 }
 
+                if (_heartbeatTimer != null)
+                {
+                    _heartbeatTimer.Stop();
+                    _heartbeatTimer.Dispose();
+                    _heartbeatTimer = null;
+                }
+
                 foreach (var provider in new ProviderBase[] { SyncProvider, UsageProvider, UpdaterProvider }.Concat(_accessProviders).Where(p => p != null))
-                    Run(provider.GetType().Name + " stop", () => { provider.Stop(); return true; });
+                    Run("Stop " + provider.GetType().Name, () => { provider.Stop(); return true; });
                 _accessProviders.Clear();
 
                 _started = false;
@@ -148,12 +174,12 @@ namespace DalvoLia.Club.DoorService.Core
                 COMPorts port = (COMPorts)Enum.Parse(typeof(COMPorts), "COM" + portNumber);
 
                 var controllerStatusProvider = new ControllerStatusProvider(portDoors, port);
-                Run("ControllerStatusProvider " + port, () => { controllerStatusProvider.Start(); return true; });
-                Run("ControllerStatusProvider " + port + " stop", () => { controllerStatusProvider.Stop(); return true; });
+                Run("Start ControllerStatusProvider " + port, () => { controllerStatusProvider.Start(); return true; });
+                Run("Stop ControllerStatusProvider " + port, () => { controllerStatusProvider.Stop(); return true; });
 
                 var accessProvider = (AccessProviderBase)Activator.CreateInstance(accessProviderType, new object[] { portDoors, port });
                 _accessProviders.Add(accessProvider);
-                Run(accessProviderType.Name + " " + port, () => { accessProvider.Start(); return true; });
+                Run("Start " + accessProviderType.Name + " " + port, () => { accessProvider.Start(); return true; });
             }
         }
 
@@ -164,9 +190,9 @@ namespace DalvoLia.Club.DoorService.Core
         {
             try
             {
-                Debug("Starting " + step);
+                Debug(step);
                 T result = action();
-                Debug("Done " + step);
+                Debug(step + ": done");
                 return result;
             }
             catch (Exception ex)
@@ -238,12 +264,115 @@ namespace DalvoLia.Club.DoorService.Core
             Debug("Controller data of door " + doorId + " (" + doorType + ") in club " + clubId + ": type " + controllerType + ", ID " + controllerId + " at " + updateTime.ToString("u"));
         }
 
+        #region Heartbeat
+
+        /// <summary>
+        /// Tells the heartbeat service that the door service runs, and carries out the commands
+        /// queued for the club that come back with the answer.
+        /// </summary>
+        private void SendHeartbeat()
+        {
+            var heartbeat = new HeartbeatMessage
+            {
+                ClubGUID = Settings.Default.Club.ClubGUID,
+                Hostname = Dns.GetHostName(),
+                PrivateIP = GetPrivateIP(),
+                DoorServiceVersion = typeof(AppCore).Assembly.GetName().Version.ToString(),
+                Sync = GetLastUpdateTime()
+            };
+
+            HeartbeatMessage answer = null;
+            ServiceInvoker.UsingFactory<IHeartbeatService>(broker =>
+            {
+                try
+                {
+                    Result<HeartbeatMessage> result = broker.AddHeartbeat(heartbeat);
+                    if (result != null && result.Success)
+                        answer = result.Data;
+                    else
+                        Debug("Heartbeat not accepted: " + (result == null ? "no answer" : result.Message));
+                }
+                catch (Exception ex)
+                {
+                    Debug("ERROR sending heartbeat: " + ex.GetBaseException().Message);
+                }
+            }, true);
+
+            if (answer != null && answer.Commands != null)
+            {
+                foreach (HeartbeatCommandMessage command in answer.Commands)
+                    CarryOut(command);
+            }
+        }
+
+        /// <summary>
+        /// Confirms a heartbeat command first: a restart stops this engine while it runs.
+        /// </summary>
+        private void CarryOut(HeartbeatCommandMessage command)
+        {
+            Debug("Heartbeat command: " + command.Command);
+            ServiceInvoker.UsingFactory<IHeartbeatService>(broker =>
+            {
+                try
+                {
+                    broker.ConfirmHeartbeatCommand(command);
+                }
+                catch (Exception ex)
+                {
+                    Debug("ERROR confirming heartbeat command: " + ex.GetBaseException().Message);
+                }
+            }, true);
+
+            switch (command.Command)
+            {
+                case HeartbeatCommands.Restart:
+                    OnRestart();
+                    break;
+                case HeartbeatCommands.Update:
+                    UpdaterProvider.TryUpdate();
+                    break;
+                case HeartbeatCommands.Sync:
+                    SyncProvider.CheckAzureForFiles();
+                    break;
+            }
+        }
+
+        private static string GetPrivateIP()
+        {
+            IPAddress address = Dns.GetHostAddresses(Dns.GetHostName()).FirstOrDefault(a => a.AddressFamily == AddressFamily.InterNetwork);
+            return address == null ? null : address.ToString();
+        }
+
+        /// <summary>
+        /// The time of the last key sync check, as SyncProvider writes it to the registry.
+        /// </summary>
+        private static long GetLastUpdateTime()
+        {
+            using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\DalvoLia"))
+            {
+                object value = key == null ? null : key.GetValue("lut");
+                return value == null ? 0 : Convert.ToInt64(value);
+            }
+        }
+
+        #endregion
+
+        /// <summary>
+        /// The service program runs a new service, which starts this engine again.
+        /// </summary>
         protected virtual void OnRestart()
         {
             Debug("Restarting the door service");
             EventHandler handler = Restart;
-            if (handler != null)
-                handler(this, EventArgs.Empty);
+            try
+            {
+                if (handler != null)
+                    handler(this, EventArgs.Empty);
+            }
+            catch (Exception ex)
+            {
+                Debug("ERROR restarting: " + ex.GetBaseException().Message);
+            }
         }
 
         public static void Debug(string message)

@@ -27,8 +27,13 @@ namespace DalvoLia.Club.DoorService.Core
 
         public event EventHandler Initialized;
 
+        /// <summary>
+        /// Raises Initialized once; the keys stay when the engine restarts.
+        /// </summary>
         public void Initialize()
         {
+            if (IsInitialized)
+                return;
             IsInitialized = true;
             Initialized?.Invoke(this, EventArgs.Empty);
         }

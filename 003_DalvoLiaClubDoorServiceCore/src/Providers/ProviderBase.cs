@@ -6,8 +6,8 @@ namespace DalvoLia.Club.DoorService.Core.Providers
     /// </summary>
     public abstract class ProviderBase
     {
-        public const string LOG_DIRECTORY = @"C:\DalvoLia\Logs\";
-        public const string KEYLOG_DIRECTORY = @"C:\DalvoLia\";
+        public const string LOG_DIRECTORY = "C:/DalvoLia/Logs/";
+        public const string KEYLOG_DIRECTORY = "C:/DalvoLia/";
 
         public abstract void Start();
 
