@@ -40,7 +40,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMonPaymentCRM24to36;
     
         [DataMemberAttribute()]
         public double AvgMonPaymentCRM36to48
@@ -58,7 +57,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMonPaymentCRM36to48;
     
         [DataMemberAttribute()]
         public double AvgMonPaymentCRM48to60
@@ -76,7 +74,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMonPaymentCRM48to60;
     
         [DataMemberAttribute()]
         public double AvgMonPaymentCRMOver60
@@ -94,7 +91,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMonPaymentCRMOver60;
     
         /// <summary>
         /// Counts such as this one are int, while the averages beside them are double. No setter in
@@ -119,7 +115,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewAgreements;
     
         /// <summary>
         /// The average is stored, not computed from TotalNewAgreements. Changing the total leaves
@@ -141,7 +136,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewAgreements;
     
         /// <summary>
         /// The band suffixes 0to12, 12to24, 24to36, 36to48, 48to60 and Over60 form one set of six.
@@ -164,7 +158,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewAgreements0to12;
     
         [DataMemberAttribute()]
         public int TotalNewAgreements12to24
@@ -182,7 +175,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewAgreements12to24;
     
         [DataMemberAttribute()]
         public int TotalNewAgreements24to36
@@ -200,7 +192,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewAgreements24to36;
     
         [DataMemberAttribute()]
         public int TotalNewAgreements36to48
@@ -218,7 +209,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewAgreements36to48;
     
         [DataMemberAttribute()]
         public int TotalNewAgreements48to60
@@ -236,7 +226,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewAgreements48to60;
     
         [DataMemberAttribute()]
         public int TotalNewAgreementsOver60
@@ -254,7 +243,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewAgreementsOver60;
     
         [DataMemberAttribute()]
         public double AvgNewAgreements0to12
@@ -272,7 +260,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewAgreements0to12;
     
         [DataMemberAttribute()]
         public double AvgNewAgreements12to24
@@ -290,7 +277,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewAgreements12to24;
     
         [DataMemberAttribute()]
         public double AvgNewAgreements24to36
@@ -308,7 +294,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewAgreements24to36;
     
         [DataMemberAttribute()]
         public double AvgNewAgreements36to48
@@ -326,7 +311,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewAgreements36to48;
     
         [DataMemberAttribute()]
         public double AvgNewAgreements48to60
@@ -344,7 +328,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewAgreements48to60;
     
         [DataMemberAttribute()]
         public double AvgNewAgreementsOver60
@@ -362,7 +345,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewAgreementsOver60;
     
         [DataMemberAttribute()]
         public int TotalExitedAgreements
@@ -380,7 +362,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalExitedAgreements;
     
         [DataMemberAttribute()]
         public double AvgExitedAgreements
@@ -398,7 +379,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgExitedAgreements;
     
         [DataMemberAttribute()]
         public int TotalExitedAgreements0to12
@@ -416,7 +396,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalExitedAgreements0to12;
     
         [DataMemberAttribute()]
         public int TotalExitedAgreements12to24
@@ -434,7 +413,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalExitedAgreements12to24;
     
         [DataMemberAttribute()]
         public int TotalExitedAgreements24to36
@@ -452,7 +430,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalExitedAgreements24to36;
     
         [DataMemberAttribute()]
         public int TotalExitedAgreements36to48
@@ -470,7 +447,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalExitedAgreements36to48;
     
         [DataMemberAttribute()]
         public int TotalExitedAgreements48to60
@@ -488,7 +464,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalExitedAgreements48to60;
     
         [DataMemberAttribute()]
         public int TotalExitedAgreementsOver60
@@ -506,7 +481,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalExitedAgreementsOver60;
     
         [DataMemberAttribute()]
         public double AvgExitedAgreements0to12
@@ -524,7 +498,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgExitedAgreements0to12;
     
         [DataMemberAttribute()]
         public double AvgExitedAgreements12to24
@@ -542,7 +515,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgExitedAgreements12to24;
     
         [DataMemberAttribute()]
         public double AvgExitedAgreements24to36
@@ -560,7 +532,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgExitedAgreements24to36;
     
         [DataMemberAttribute()]
         public double AvgExitedAgreements36to48
@@ -578,7 +549,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgExitedAgreements36to48;
     
         [DataMemberAttribute()]
         public double AvgExitedAgreements48to60
@@ -596,7 +566,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgExitedAgreements48to60;
     
         [DataMemberAttribute()]
         public double AvgExitedAgreementsOver60
@@ -614,7 +583,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgExitedAgreementsOver60;
     
         /// <summary>
         /// Unlike the other Total members, the paid-in-full totals are double, in line with holding
@@ -637,7 +605,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _totalPIF;
     
         [DataMemberAttribute()]
         public double AvgPIF
@@ -655,7 +622,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIF;
     
         /// <summary>
         /// Like every band figure here, this is stored alone. It does not feed TotalPIF, and
@@ -677,7 +643,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _totalPIF0to12;
     
         [DataMemberAttribute()]
         public double TotalPIF12to24
@@ -695,7 +660,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _totalPIF12to24;
     
         [DataMemberAttribute()]
         public double TotalPIF24to36
@@ -713,7 +677,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _totalPIF24to36;
     
         [DataMemberAttribute()]
         public double TotalPIF36to48
@@ -731,7 +694,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _totalPIF36to48;
     
         [DataMemberAttribute()]
         public double TotalPIF48to60
@@ -749,7 +711,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _totalPIF48to60;
     
         [DataMemberAttribute()]
         public double TotalPIFOver60
@@ -767,7 +728,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _totalPIFOver60;
     
         [DataMemberAttribute()]
         public double AvgPIF0to12
@@ -785,7 +745,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIF0to12;
     
         [DataMemberAttribute()]
         public double AvgPIF12to24
@@ -803,7 +762,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIF12to24;
     
         [DataMemberAttribute()]
         public double AvgPIF24to36
@@ -821,7 +779,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIF24to36;
     
         [DataMemberAttribute()]
         public double AvgPIF36to48
@@ -839,7 +796,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIF36to48;
     
         [DataMemberAttribute()]
         public double AvgPIF48to60
@@ -857,7 +813,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIF48to60;
     
         [DataMemberAttribute()]
         public double AvgPIFOver60
@@ -875,7 +830,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIFOver60;
     
         /// <summary>
         /// This counts accounts, whereas TotalPIF above holds the amount. The two are separate
@@ -897,7 +851,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalPIFAccounts;
     
         [DataMemberAttribute()]
         public double AvgPIFAccounts
@@ -915,7 +868,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIFAccounts;
     
         [DataMemberAttribute()]
         public int TotalPIFAccounts0to12
@@ -933,7 +885,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalPIFAccounts0to12;
     
         [DataMemberAttribute()]
         public int TotalPIFAccounts12to24
@@ -951,7 +902,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalPIFAccounts12to24;
     
         [DataMemberAttribute()]
         public int TotalPIFAccounts24to36
@@ -969,7 +919,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalPIFAccounts24to36;
     
         [DataMemberAttribute()]
         public int TotalPIFAccounts36to48
@@ -987,7 +936,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalPIFAccounts36to48;
     
         [DataMemberAttribute()]
         public int TotalPIFAccounts48to60
@@ -1005,7 +953,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalPIFAccounts48to60;
     
         [DataMemberAttribute()]
         public int TotalPIFAccountsOver60
@@ -1023,7 +970,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalPIFAccountsOver60;
     
         [DataMemberAttribute()]
         public double AvgPIFAccounts0to12
@@ -1041,7 +987,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIFAccounts0to12;
     
         [DataMemberAttribute()]
         public double AvgPIFAccounts12to24
@@ -1059,7 +1004,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIFAccounts12to24;
     
         [DataMemberAttribute()]
         public double AvgPIFAccounts24to36
@@ -1077,7 +1021,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIFAccounts24to36;
     
         [DataMemberAttribute()]
         public double AvgPIFAccounts36to48
@@ -1095,7 +1038,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIFAccounts36to48;
     
         [DataMemberAttribute()]
         public double AvgPIFAccounts48to60
@@ -1113,7 +1055,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIFAccounts48to60;
     
         [DataMemberAttribute()]
         public double AvgPIFAccountsOver60
@@ -1131,7 +1072,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPIFAccountsOver60;
     
         /// <summary>
         /// Instalment account counts follow the same int total and double average split as the
@@ -1153,7 +1093,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalInstallmentAccts;
     
         [DataMemberAttribute()]
         public double AvgInstallmentAccts
@@ -1171,7 +1110,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgInstallmentAccts;
     
         [DataMemberAttribute()]
         public int TotalInstallmentAccts0to12
@@ -1189,7 +1127,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalInstallmentAccts0to12;
     
         [DataMemberAttribute()]
         public int TotalInstallmentAccts12to24
@@ -1207,7 +1144,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalInstallmentAccts12to24;
     
         [DataMemberAttribute()]
         public int TotalInstallmentAccts24to36
@@ -1225,7 +1161,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalInstallmentAccts24to36;
     
         [DataMemberAttribute()]
         public int TotalInstallmentAccts36to48
@@ -1243,7 +1178,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalInstallmentAccts36to48;
     
         [DataMemberAttribute()]
         public int TotalInstallmentAccts48to60
@@ -1261,7 +1195,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalInstallmentAccts48to60;
     
         [DataMemberAttribute()]
         public int TotalInstallmentAcctsOver60
@@ -1279,7 +1212,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalInstallmentAcctsOver60;
     
         [DataMemberAttribute()]
         public double AvgInstallmentAccts0to12
@@ -1297,7 +1229,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgInstallmentAccts0to12;
     
         [DataMemberAttribute()]
         public double AvgInstallmentAccts12to24
@@ -1315,7 +1246,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgInstallmentAccts12to24;
     
         [DataMemberAttribute()]
         public double AvgInstallmentAccts24to36
@@ -1333,7 +1263,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgInstallmentAccts24to36;
     
         [DataMemberAttribute()]
         public double AvgInstallmentAccts36to48
@@ -1351,7 +1280,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgInstallmentAccts36to48;
     
         [DataMemberAttribute()]
         public double AvgInstallmentAccts48to60
@@ -1369,7 +1297,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgInstallmentAccts48to60;
     
         [DataMemberAttribute()]
         public double AvgInstallmentAcctsOver60
@@ -1387,7 +1314,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgInstallmentAcctsOver60;
     
         /// <summary>
         /// Statement and problem figures have no Total counterpart. Only averages exist, overall
@@ -1410,7 +1336,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgStatementPercent;
     
         [DataMemberAttribute()]
         public double AvgStatementPercent0to12
@@ -1428,7 +1353,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgStatementPercent0to12;
     
         [DataMemberAttribute()]
         public double AvgStatementPercent12to24
@@ -1446,7 +1370,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgStatementPercent12to24;
     
         [DataMemberAttribute()]
         public double AvgStatementPercent24to36
@@ -1464,7 +1387,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgStatementPercent24to36;
     
         [DataMemberAttribute()]
         public double AvgStatementPercent36to48
@@ -1482,7 +1404,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgStatementPercent36to48;
     
         [DataMemberAttribute()]
         public double AvgStatementPercent48to60
@@ -1500,7 +1421,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgStatementPercent48to60;
     
         [DataMemberAttribute()]
         public double AvgStatementPercentOver60
@@ -1518,7 +1438,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgStatementPercentOver60;
     
         /// <summary>
         /// The overall problem percent is stored, not computed from the six band values below it,
@@ -1540,7 +1459,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgProblemPercent;
     
         [DataMemberAttribute()]
         public double AvgProblemPercent0to12
@@ -1558,7 +1476,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgProblemPercent0to12;
     
         [DataMemberAttribute()]
         public double AvgProblemPercent12to24
@@ -1576,7 +1493,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgProblemPercent12to24;
     
         [DataMemberAttribute()]
         public double AvgProblemPercent24to36
@@ -1594,7 +1510,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgProblemPercent24to36;
     
         [DataMemberAttribute()]
         public double AvgProblemPercent36to48
@@ -1612,7 +1527,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgProblemPercent36to48;
     
         [DataMemberAttribute()]
         public double AvgProblemPercent48to60
@@ -1630,7 +1544,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgProblemPercent48to60;
     
         [DataMemberAttribute()]
         public double AvgProblemPercentOver60
@@ -1648,7 +1561,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgProblemPercentOver60;
     
         /// <summary>
         /// This is the only score with no age-band breakdown. It is a single overall average.
@@ -1669,7 +1581,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgPleaseScore;
 
         #endregion
     

@@ -5,7 +5,6 @@ using System.ComponentModel;
 
 namespace Franchise.Service.Model
 {
-    [DataContract(IsReference = true)]
     public partial class StatsGlobal: IObjectWithChangeTracker, INotifyPropertyChanged
     {
 		/// <summary>

@@ -3,7 +3,6 @@ namespace Franchise.Service.Model
     using System.Runtime.Serialization;
     using System.ComponentModel;
 
-    [DataContract(IsReference = true)]
     public partial class StatsGlobal : IObjectWithChangeTracker, INotifyPropertyChanged
     {
         #region Primitive Properties
@@ -65,7 +64,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalYellowMembers36to48;
 
         /// <summary>
         /// Avg properties are double and are stored exactly as given; nothing here rounds or checks
@@ -88,7 +86,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgYellowMembers36to48;
 
         [DataMember]
         public int TotalYellowMembers48to60
@@ -103,7 +100,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalYellowMembers48to60;
 
         [DataMember]
         public double AvgYellowMembers48to60
@@ -118,7 +114,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgYellowMembers48to60;
 
         /// <summary>
         /// The Over60 band has no upper bound in its name. Together with 48to60, it covers
@@ -137,7 +132,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalYellowMembersOver60;
 
         [DataMember]
         public double AvgYellowMembersOver60
@@ -152,7 +146,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgYellowMembersOver60;
 
         /// <summary>
         /// The name alone does not settle which band owns a boundary month such as 12. That rule
@@ -171,7 +164,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalRedMembers0to12;
 
         [DataMember]
         public double AvgRedMembers0to12
@@ -186,7 +178,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgRedMembers0to12;
 
         [DataMember]
         public int TotalRedMembers12to24
@@ -201,7 +192,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalRedMembers12to24;
 
         [DataMember]
         public double AvgRedMembers12to24
@@ -216,7 +206,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgRedMembers12to24;
 
         [DataMember]
         public int TotalRedMembers24to36
@@ -231,7 +220,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalRedMembers24to36;
 
         [DataMember]
         public double AvgRedMembers24to36
@@ -246,7 +234,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgRedMembers24to36;
 
         [DataMember]
         public int TotalRedMembers36to48
@@ -261,7 +248,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalRedMembers36to48;
 
         [DataMember]
         public double AvgRedMembers36to48
@@ -276,7 +262,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgRedMembers36to48;
 
         [DataMember]
         public int TotalRedMembers48to60
@@ -291,7 +276,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalRedMembers48to60;
 
         [DataMember]
         public double AvgRedMembers48to60
@@ -306,7 +290,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgRedMembers48to60;
 
         [DataMember]
         public int TotalRedMembersOver60
@@ -321,7 +304,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalRedMembersOver60;
 
         [DataMember]
         public double AvgRedMembersOver60
@@ -336,7 +318,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgRedMembersOver60;
 
         /// <summary>
         /// Frozen, New and Lost below repeat the same Total/Avg pair per band. Each pair follows
@@ -356,7 +337,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalFrozenMembers0to12;
 
         [DataMember]
         public double AvgFrozenMembers0to12
@@ -371,7 +351,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgFrozenMembers0to12;
 
         [DataMember]
         public int TotalFrozenMembers12to24
@@ -386,7 +365,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalFrozenMembers12to24;
 
         [DataMember]
         public double AvgFrozenMembers12to24
@@ -401,7 +379,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgFrozenMembers12to24;
 
         [DataMember]
         public int TotalFrozenMembers24to36
@@ -416,7 +393,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalFrozenMembers24to36;
 
         [DataMember]
         public double AvgFrozenMembers24to36
@@ -431,7 +407,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgFrozenMembers24to36;
 
         [DataMember]
         public int TotalFrozenMembers36to48
@@ -446,7 +421,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalFrozenMembers36to48;
 
         [DataMember]
         public double AvgFrozenMembers36to48
@@ -461,7 +435,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgFrozenMembers36to48;
 
         [DataMember]
         public int TotalFrozenMembers48to60
@@ -476,7 +449,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalFrozenMembers48to60;
 
         [DataMember]
         public double AvgFrozenMembers48to60
@@ -491,7 +463,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgFrozenMembers48to60;
 
         [DataMember]
         public int TotalFrozenMembersOver60
@@ -506,7 +477,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalFrozenMembersOver60;
 
         [DataMember]
         public double AvgFrozenMembersOver60
@@ -521,7 +491,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgFrozenMembersOver60;
 
         [DataMember]
         public int TotalNewMembers0to12
@@ -536,7 +505,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewMembers0to12;
 
         [DataMember]
         public double AvgNewMembers0to12
@@ -551,7 +519,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewMembers0to12;
 
         [DataMember]
         public int TotalNewMembers12to24
@@ -566,7 +533,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewMembers12to24;
 
         [DataMember]
         public double AvgNewMembers12to24
@@ -581,7 +547,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewMembers12to24;
 
         [DataMember]
         public int TotalNewMembers24to36
@@ -596,7 +561,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewMembers24to36;
 
         [DataMember]
         public double AvgNewMembers24to36
@@ -611,7 +575,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewMembers24to36;
 
         [DataMember]
         public int TotalNewMembers36to48
@@ -626,7 +589,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewMembers36to48;
 
         [DataMember]
         public double AvgNewMembers36to48
@@ -641,7 +603,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewMembers36to48;
 
         [DataMember]
         public int TotalNewMembers48to60
@@ -656,7 +617,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewMembers48to60;
 
         [DataMember]
         public double AvgNewMembers48to60
@@ -671,7 +631,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewMembers48to60;
 
         [DataMember]
         public int TotalNewMembersOver60
@@ -686,7 +645,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalNewMembersOver60;
 
         [DataMember]
         public double AvgNewMembersOver60
@@ -701,7 +659,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgNewMembersOver60;
 
         [DataMember]
         public int TotalLostMembers0to12
@@ -716,7 +673,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalLostMembers0to12;
 
         [DataMember]
         public double AvgLostMembers0to12
@@ -731,7 +687,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgLostMembers0to12;
 
         [DataMember]
         public int TotalLostMembers12to24
@@ -746,7 +701,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalLostMembers12to24;
 
         [DataMember]
         public double AvgLostMembers12to24
@@ -761,7 +715,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgLostMembers12to24;
 
         [DataMember]
         public int TotalLostMembers24to36
@@ -776,7 +729,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalLostMembers24to36;
 
         [DataMember]
         public double AvgLostMembers24to36
@@ -791,7 +743,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgLostMembers24to36;
 
         [DataMember]
         public int TotalLostMembers36to48
@@ -806,7 +757,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalLostMembers36to48;
 
         [DataMember]
         public double AvgLostMembers36to48
@@ -821,7 +771,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgLostMembers36to48;
 
         [DataMember]
         public int TotalLostMembers48to60
@@ -836,7 +785,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalLostMembers48to60;
 
         [DataMember]
         public double AvgLostMembers48to60
@@ -851,7 +799,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgLostMembers48to60;
 
         [DataMember]
         public int TotalLostMembersOver60
@@ -866,7 +813,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalLostMembersOver60;
 
         [DataMember]
         public double AvgLostMembersOver60
@@ -881,7 +827,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgLostMembersOver60;
 
         /// <summary>
         /// TotalVisits and AvgVisits are independent values. Nothing in this class checks or
@@ -900,7 +845,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalVisits0to12;
 
         [DataMember]
         public double AvgVisits0to12
@@ -915,7 +859,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgVisits0to12;
 
         [DataMember]
         public int TotalVisits12to24
@@ -930,7 +873,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalVisits12to24;
 
         [DataMember]
         public double AvgVisits12to24
@@ -945,7 +887,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgVisits12to24;
 
         [DataMember]
         public int TotalVisits24to36
@@ -960,7 +901,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalVisits24to36;
 
         [DataMember]
         public double AvgVisits24to36
@@ -975,7 +915,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgVisits24to36;
 
         [DataMember]
         public int TotalVisits36to48
@@ -990,7 +929,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalVisits36to48;
 
         [DataMember]
         public double AvgVisits36to48
@@ -1005,7 +943,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgVisits36to48;
 
         [DataMember]
         public int TotalVisits48to60
@@ -1020,7 +957,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalVisits48to60;
 
         [DataMember]
         public double AvgVisits48to60
@@ -1035,7 +971,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgVisits48to60;
 
         [DataMember]
         public int TotalVisitsOver60
@@ -1050,7 +985,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalVisitsOver60;
 
         [DataMember]
         public double AvgVisitsOver60
@@ -1065,7 +999,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgVisitsOver60;
 
         /// <summary>
         /// Member visit counts use the same band suffixes as the status counts, so properties for
@@ -1084,7 +1017,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalMemberVisits0to12;
 
         [DataMember]
         public double AvgMemberVisits0to12
@@ -1099,7 +1031,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMemberVisits0to12;
 
         [DataMember]
         public int TotalMemberVisits12to24
@@ -1114,7 +1045,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalMemberVisits12to24;
 
         [DataMember]
         public double AvgMemberVisits12to24
@@ -1129,7 +1059,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMemberVisits12to24;
 
         [DataMember]
         public int TotalMemberVisits24to36
@@ -1144,7 +1073,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalMemberVisits24to36;
 
         [DataMember]
         public double AvgMemberVisits24to36
@@ -1159,7 +1087,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMemberVisits24to36;
 
         [DataMember]
         public int TotalMemberVisits36to48
@@ -1174,7 +1101,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalMemberVisits36to48;
 
         [DataMember]
         public double AvgMemberVisits36to48
@@ -1189,7 +1115,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMemberVisits36to48;
 
         [DataMember]
         public int TotalMemberVisits48to60
@@ -1204,7 +1129,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalMemberVisits48to60;
 
         [DataMember]
         public double AvgMemberVisits48to60
@@ -1219,7 +1143,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMemberVisits48to60;
 
         [DataMember]
         public int TotalMemberVisitsOver60
@@ -1234,7 +1157,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalMemberVisitsOver60;
 
         [DataMember]
         public double AvgMemberVisitsOver60
@@ -1249,7 +1171,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgMemberVisitsOver60;
 
         /// <summary>
         /// Guest visit counts follow the same pattern. As with every property here, a renamed
@@ -1268,7 +1189,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalGuestVisits0to12;
 
         [DataMember]
         public double AvgGuestVisits0to12
@@ -1283,7 +1203,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgGuestVisits0to12;
 
         [DataMember]
         public int TotalGuestVisits12to24
@@ -1298,7 +1217,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalGuestVisits12to24;
 
         [DataMember]
         public double AvgGuestVisits12to24
@@ -1313,7 +1231,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgGuestVisits12to24;
 
         [DataMember]
         public int TotalGuestVisits24to36
@@ -1328,7 +1245,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalGuestVisits24to36;
 
         [DataMember]
         public double AvgGuestVisits24to36
@@ -1343,7 +1259,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgGuestVisits24to36;
 
         [DataMember]
         public int TotalGuestVisits36to48
@@ -1358,7 +1273,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalGuestVisits36to48;
 
         [DataMember]
         public double AvgGuestVisits36to48
@@ -1373,7 +1287,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgGuestVisits36to48;
 
         [DataMember]
         public int TotalGuestVisits48to60
@@ -1388,7 +1301,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalGuestVisits48to60;
 
         [DataMember]
         public double AvgGuestVisits48to60
@@ -1403,7 +1315,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgGuestVisits48to60;
 
         [DataMember]
         public int TotalGuestVisitsOver60
@@ -1418,7 +1329,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private int _totalGuestVisitsOver60;
 
         [DataMember]
         public double AvgGuestVisitsOver60
@@ -1433,7 +1343,6 @@ namespace Franchise.Service.Model
                 }
             }
         }
-        private double _avgGuestVisitsOver60;
 
         #endregion
     }

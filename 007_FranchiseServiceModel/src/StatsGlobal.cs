@@ -443,7 +443,6 @@ namespace Franchise.Service.Model
         private int _totalYellowMembers12to24;
         private double _avgYellowMembers12to24;
         private int _totalYellowMembers24to36;
-        private double _avgYellowMembers24to36;
         private int _totalYellowMembers36to48;
         private double _avgYellowMembers36to48;
         private int _totalYellowMembers48to60;
@@ -1115,7 +1114,7 @@ namespace Franchise.Service.Model
         /// null, is never written by the serializer, and is null again after deserialization, so
         /// any raise of the event has to allow for no subscribers.
         /// </summary>
-        private PropertyChangedEventHandler _propertyChanged;
+        private PropertyChangedEventHandler em;
 
         /// <summary>
         /// An ObjectChangeTracker.
@@ -1129,5 +1128,10 @@ namespace Franchise.Service.Model
         /// again.
         /// </summary>
         bool _changeTrackingEnabled;
+
+        /// <summary>
+        /// Backs IsDeserializing.
+        /// </summary>
+        private bool en;
     }
 }
