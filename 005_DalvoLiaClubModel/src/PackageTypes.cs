@@ -1,5 +1,5 @@
 using System.Data.Entity;
-using DalvoLia.Franchise.Service.Model;
+using Franchise.Service.Model;
 using System.Diagnostics.CodeAnalysis;
 using System.ComponentModel;
 
