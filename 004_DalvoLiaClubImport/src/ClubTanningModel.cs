@@ -1,6 +1,6 @@
 using System;
 
-namespace DalvoLia.Club.Import
+namespace DalvoLia.Club.Model
 {
     /// <summary>
     /// No validation here; nullable members default to null, the rest to zero or false.
