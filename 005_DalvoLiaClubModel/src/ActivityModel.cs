@@ -1,0 +1,9 @@
+namespace DalvoLia.Club.Model
+{
+    /// <summary>
+    /// A CRM activity
+    /// </summary>
+    public class ActivityModel
+    {
+    }
+}

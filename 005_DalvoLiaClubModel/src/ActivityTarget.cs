@@ -1,0 +1,9 @@
+namespace DalvoLia.Club.Model
+{
+    /// <summary>
+    /// What a CRM activity is about
+    /// </summary>
+    public enum ActivityTarget
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DalvoLia.Club.Model
+{
+    /// <summary>
+    /// Topic of a CRM activity
+    /// </summary>
+    public enum ActivityTopicType
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DalvoLia.Club.Model
+{
+    /// <summary>
+    /// Detailed information of a club
+    /// </summary>
+    public class ClubModel
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace DalvoLia.Club.Model
+{
+    /// <summary>
+    /// A user of the franchise
+    /// </summary>
+    public class FranchiseUserModel
+    {
+    }
+}

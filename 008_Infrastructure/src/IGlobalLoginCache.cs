@@ -1,0 +1,9 @@
+namespace Infrastructure
+{
+    /// <summary>
+    /// The login cache that dependent apps share.
+    /// </summary>
+    public interface IGlobalLoginCache
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace Infrastructure
+{
+    /// <summary>
+    /// A view model with translated text and dirty checking.
+    /// </summary>
+    public interface ILocalizableViewModelBase
+    {
+    }
+}
