@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Globalization;
 using System.Threading;
+using Infrastructure.resources;
 
 namespace Infrastructure
 {
@@ -24,7 +25,8 @@ namespace Infrastructure
         public event PropertyChangedEventHandler PropertyChanged;
 
         /// <summary>
-        /// UI culture of the calling thread. Setting it tells every listener of CultureChanged.
+        /// UI culture of the calling thread. Setting it also sets the culture of the resource lookups
+        /// and tells every listener of CultureChanged.
         /// </summary>
         public CultureInfo Culture
         {
@@ -32,6 +34,7 @@ namespace Infrastructure
             set
             {
                 Thread.CurrentThread.CurrentUICulture = value;
+                Resources.Culture = value;
                 var handler = CultureChanged;
                 if (handler != null)
                     handler(this, EventArgs.Empty);

@@ -135,9 +135,9 @@ namespace Infrastructure
             }
             catch (Exception)
             {
-                // Any failure while reading the exe configuration falls back to the web
+                // Any failure while reading the exe configuration falls back to the application
                 // configuration client section.
-                var wcs = WebConfigurationManager.GetSection("system.serviceModel/client");
+                var wcs = ConfigurationManager.GetSection("system.serviceModel/client");
                 var cs = wcs as ClientSection;
                 if (cs != null)
                     foreach (var ep in cs.Endpoints.Cast<ChannelEndpointElement>().Where(ep => ep.Contract.Contains(name)))
