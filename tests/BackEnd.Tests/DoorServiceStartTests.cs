@@ -6,7 +6,7 @@ using DalvoLia.Club.DoorService.Core;
 using DalvoLia.Club.DoorService.Core.Services;
 using DalvoLia.Club.Model;
 using Framework.Objects;
-using ServiceHost;
+using ServiceControlManager;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -35,7 +35,7 @@ namespace BackEnd.Tests
             AppDomain domain = AppDomain.CreateDomain("DoorService", null, new AppDomainSetup { ApplicationBase = folder, ConfigurationFile = exe + ".config" });
             try
             {
-                var runner = (ServiceRunner)domain.CreateInstanceFromAndUnwrap(Path.Combine(folder, "ServiceHost.exe"), typeof(ServiceRunner).FullName);
+                var runner = (ServiceRunner)domain.CreateInstanceFromAndUnwrap(Path.Combine(folder, "ServiceControlManager.exe"), typeof(ServiceRunner).FullName);
                 runner.Run(exe, new string[0]);
 
                 var factory = new ChannelFactory<IDoorRemote>(new BasicHttpBinding(), DOOR_REMOTE);

@@ -2,11 +2,11 @@
 // ServiceBase.RequestAdditionalTime always throws, so under mono-service a service whose OnStart
 // asks for more time never starts.
 //
-//   mono ServiceHost.exe <service .exe> [start arguments...]
+//   mono ServiceControlManager.exe <service .exe> [start arguments...]
 //
 // Runs the service program (its Main, as the entry assembly) in an application domain whose
-// configuration file is the service's own .exe.config. ServiceBase.Run hands the services to the RunService callback set here; each is
-// started with what its OnStart does after the request for more time: Start(args) on the engine
+// configuration file is the service's own .exe.config. ServiceBase.Run hands the services to the
+// RunService callback set here; each is started with what its OnStart does after the request for more time: Start(args) on the engine
 // the service holds. On SIGTERM or SIGINT the engines are stopped the same way (Stop()).
 using System;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ using System.ServiceProcess;
 using Mono.Unix;
 using Mono.Unix.Native;
 
-namespace ServiceHost
+namespace ServiceControlManager
 {
     internal static class Program
     {
@@ -25,7 +25,7 @@ namespace ServiceHost
         {
             if (args.Length == 0)
             {
-                Console.Error.WriteLine("usage: ServiceHost.exe <service .exe> [start arguments...]");
+                Console.Error.WriteLine("usage: ServiceControlManager.exe <service .exe> [start arguments...]");
                 return 2;
             }
 
@@ -44,11 +44,11 @@ namespace ServiceHost
             using (var interrupt = new UnixSignal(Signum.SIGINT))
             {
                 int signal = UnixSignal.WaitAny(new[] { term, interrupt });
-                Console.WriteLine("ServiceHost: " + (signal == 0 ? "SIGTERM" : "SIGINT") + " received, stopping");
+                Console.WriteLine("ServiceControlManager: " + (signal == 0 ? "SIGTERM" : "SIGINT") + " received, stopping");
             }
 
             runner.StopAll();
-            Console.WriteLine("ServiceHost: stopped");
+            Console.WriteLine("ServiceControlManager: stopped");
             return 0;
         }
     }
@@ -81,7 +81,7 @@ namespace ServiceHost
             foreach (ServiceBase service in services)
             {
                 object engine = Engine(service);
-                Console.WriteLine("ServiceHost: starting " + service.ServiceName);
+                Console.WriteLine("ServiceControlManager: starting " + service.ServiceName);
                 engine.GetType().GetMethod("Start", new[] { typeof(string[]) }).Invoke(engine, new object[] { _args });
                 if (!_engines.Contains(engine))
                     _engines.Add(engine);
@@ -98,7 +98,7 @@ namespace ServiceHost
                 }
                 catch (TargetInvocationException ex)
                 {
-                    Console.WriteLine("ServiceHost: stop failed: " + ex.InnerException);
+                    Console.WriteLine("ServiceControlManager: stop failed: " + ex.InnerException);
                 }
             }
         }
