@@ -133,7 +133,7 @@ namespace DalvoLia.Club.DoorService.Core
 
                 if (_doorRemoteHost != null)
                 {
-                    Run("Close IDoorRemote host", () => { _doorRemoteHost.Abort(); return true; });
+                    Run("Close IDoorRemote host", () => { _doorRemoteHost.Close(); return true; });
                     _doorRemoteHost = null;
                 }
 
