@@ -117,6 +117,16 @@ namespace setPrep
 
 
         /// <summary>
+        /// Mono off Windows has no system folder (an empty path); the root of the working folder
+        /// stands for the system drive there.
+        /// </summary>
+        static string systemFolder()
+        {
+            string folder = Environment.GetFolderPath(Environment.SpecialFolder.System);
+            return folder.Length > 0 ? folder : Directory.GetCurrentDirectory();
+        }
+
+        /// <summary>
         /// Always false, so the antivirus warning below depends on approvedAntivirus alone.
         /// </summary>
         static bool windowsEight()
@@ -135,11 +145,11 @@ namespace setPrep
             Console.WriteLine("----");
             Console.WriteLine("Checking System driver letter...");
             System.Threading.Thread.Sleep(1000);
-            Console.WriteLine("System Drive is " + Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System)));
+            Console.WriteLine("System Drive is " + Path.GetPathRoot(systemFolder()));
             Console.WriteLine("----");
             if (logAvailable == true)
             {
-                writeToLogFile("System Drive is " + Path.GetPathRoot(Environment.GetFolderPath(Environment.SpecialFolder.System)));
+                writeToLogFile("System Drive is " + Path.GetPathRoot(systemFolder()));
             }
 
             Console.WriteLine("Current OS configuration: " + Environment.OSVersion);

@@ -1,2 +1,0 @@
-using Xunit;
-namespace BackEnd.Tests { public class Trivial { [Fact] public void Runs() { Assert.True(true); } } }
