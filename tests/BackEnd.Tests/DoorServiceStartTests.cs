@@ -1,12 +1,14 @@
 using System;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using DalvoLia.Club.DoorService.Core;
 using DalvoLia.Club.DoorService.Core.Services;
 using DalvoLia.Club.Model;
 using Framework.Objects;
-using ServiceControlManager;
+using Mono.Unix.Native;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -16,44 +18,72 @@ namespace BackEnd.Tests
         private const string DOOR_REMOTE = "http://127.0.0.1:18091/DoorRemote";
 
         /// <summary>
-        /// The service program runs as the entry assembly of its own domain, configured by
-        /// DoorServiceStart.config, under the service control manager stand-in, which starts the
-        /// engine as DoorService.OnStart does: AppCore.Instance.Start(args).
+        /// The service, installed in a folder of its own with DoorServiceStart.config, runs under the
+        /// service control manager stand-in, which starts the engine as DoorService.OnStart does
+        /// (AppCore.Instance.Start(args)) and stops it on SIGTERM as OnStop does.
         /// </summary>
         [Fact]
         public void StartedServiceAnswersOnItsHostAndStops()
         {
-            // The service in a folder of its own, as installed, with the test configuration.
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             string folder = Path.Combine(Path.GetTempPath(), "DoorServiceStartTests-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
             foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.exe")))
                 File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
-            string exe = Path.Combine(folder, "DalvoLia.Club.DoorService.exe");
-            File.Copy(Path.Combine(bin, "DoorServiceStart.config"), exe + ".config");
+            File.Copy(Path.Combine(bin, "DoorServiceStart.config"), Path.Combine(folder, "DalvoLia.Club.DoorService.exe.config"));
 
-            AppDomain domain = AppDomain.CreateDomain("DoorService", null, new AppDomainSetup { ApplicationBase = folder, ConfigurationFile = exe + ".config" });
-            try
+            var start = new ProcessStartInfo("mono", "ServiceControlManager.exe DalvoLia.Club.DoorService.exe")
             {
-                var runner = (ServiceRunner)domain.CreateInstanceFromAndUnwrap(Path.Combine(folder, "ServiceControlManager.exe"), typeof(ServiceRunner).FullName);
-                runner.Run(exe, new string[0]);
-
-                var factory = new ChannelFactory<IDoorRemote>(new BasicHttpBinding(), DOOR_REMOTE);
-                IDoorRemote doorRemote = factory.CreateChannel();
-                Result<VersionModel> version = doorRemote.GetVersion();
-                ((IClientChannel)doorRemote).Close();
-
-                Assert.True(version.Success);
-                Assert.Equal(typeof(AppCore).Assembly.GetName().Version.ToString(), version.Data.Version);
-
-                runner.StopAll();
-
-                Assert.ThrowsAny<CommunicationException>(() => factory.CreateChannel().GetVersion());
-            }
-            finally
+                WorkingDirectory = folder,
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            };
+            using (Process service = Process.Start(start))
             {
-                AppDomain.Unload(domain);
-                Directory.Delete(folder, true);
+                try
+                {
+                    var factory = new ChannelFactory<IDoorRemote>(new BasicHttpBinding(), DOOR_REMOTE);
+                    Result<VersionModel> version = null;
+                    for (int i = 0; i < 60 && version == null; i++)
+                    {
+                        try
+                        {
+                            version = factory.CreateChannel().GetVersion();
+                        }
+                        catch (CommunicationException)
+                        {
+                            Thread.Sleep(500);
+                        }
+                    }
+
+                    Assert.NotNull(version);
+                    Assert.True(version.Success);
+                    Assert.Equal(typeof(AppCore).Assembly.GetName().Version.ToString(), version.Data.Version);
+
+                    Syscall.kill(service.Id, Signum.SIGTERM);
+                    string output = service.StandardOutput.ReadToEnd();
+                    Assert.True(service.WaitForExit(30000));
+                    Assert.Equal(0, service.ExitCode);
+                    Assert.Contains("The door service has stopped", output);
+                    Assert.ThrowsAny<CommunicationException>(() => factory.CreateChannel().GetVersion());
+                }
+                finally
+                {
+                    if (!service.HasExited)
+                    {
+                        service.Kill();
+                        service.WaitForExit();
+                    }
+                    // Windows paths the libraries write (C:\DalvoLia\...) make names with backslashes,
+                    // which MONO_IOMAP=all keeps Directory.Delete from removing.
+                    try
+                    {
+                        Directory.Delete(folder, true);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                }
             }
         }
     }
