@@ -33,7 +33,7 @@ namespace BackEnd.Tests
             File.WriteAllText(mapped, text);
             if (executable) Shell("chmod", "+x \"" + mapped + "\"");
             string literal = Path.Combine(Folder, windowsPath);
-            if (windowsPath.Contains("\\") && !File.Exists(literal)) Shell("ln", "-s \"" + mapped + "\" \"" + literal + "\"");
+            if (windowsPath.Contains("\\")) Shell("ln", "-sfn \"" + mapped + "\" \"" + literal + "\"");
             return mapped;
         }
 
