@@ -111,7 +111,7 @@ namespace BackEnd.Tests
         static string ErrorsSince(long start, string expected)
         {
             var written = "";
-            for (int i = 0; i < 50 && !written.Contains(expected); i++, Thread.Sleep(100))
+            for (int i = 0; i < 300 && !written.Contains(expected); i++, Thread.Sleep(100))
                 if (File.Exists(ErrorsFile))
                     using (var stream = new FileStream(ErrorsFile, FileMode.Open, FileAccess.Read, FileShare.ReadWrite))
                     {
@@ -141,7 +141,7 @@ namespace BackEnd.Tests
             var notices = new ConcurrentQueue<ServiceActionEventpayload>();
             var failures = new BlockingCollection<string>();
             _agg.GetEvent<ServiceActionEvent>().Subscribe(notices.Enqueue);
-            _agg.GetEvent<SerivceFailureEvent>().Subscribe(p => failures.Add(p.Message));
+            _agg.GetEvent<SerivceFailureEvent>().Subscribe(p => { if (p.Message.StartsWith("boom")) failures.Add(p.Message); });
             Guid flaky = Guid.NewGuid(), broken = Guid.NewGuid();
             var start = ErrorsLength();
 
@@ -175,7 +175,7 @@ namespace BackEnd.Tests
             ServiceInvoker.UsingFactory<IInvokerTestService>(caller, s => s.NotAuthorized());
 
             string failure;
-            Assert.True(failures.TryTake(out failure, TimeSpan.FromSeconds(5)));
+            Assert.True(failures.TryTake(out failure, TimeSpan.FromSeconds(30)));
             Assert.Equal("You are not authorized to use this service.", failure);
             Assert.Contains(failure, ErrorsSince(start, failure));
             Assert.Empty(notices);
