@@ -206,29 +206,33 @@ namespace DalvoLia.Club.DoorService.Core
 
         public void SetupManagedTanning()
         {
-            ManagedTannings = Fetch("managed tannings", broker => broker.GetManagedTannings(Settings.Default.Club.ClubID), ManagedTannings);
+            ManagedTannings = Fetch("managed tannings", broker => broker.GetManagedTannings(Settings.Default.Club.ClubID), ManagedTannings,
+                v => v.Length + " (" + string.Join(", ", v.Select(t => t.SecurityKey + ": " + t.UsedSessions + "/" + t.NumberOfSessions + " sessions")) + ")");
         }
 
         public void SetupBannedKeyList()
         {
-            BannedKeys = Fetch("banned keys", broker => broker.GetBannedKeys(), BannedKeys);
+            BannedKeys = Fetch("banned keys", broker => broker.GetBannedKeys(), BannedKeys,
+                v => v.Length + " (" + string.Join(", ", v.Select(k => k.SecurityKey)) + ")");
         }
 
         public void SetupClubTrusts()
         {
-            ClubTrusts = Fetch("club trusts", broker => broker.GetClubTrusts(Settings.Default.Club.ClubID), ClubTrusts);
+            ClubTrusts = Fetch("club trusts", broker => broker.GetClubTrusts(Settings.Default.Club.ClubID), ClubTrusts,
+                v => v.Length + " (trusted clubs: " + string.Join(", ", v.Select(t => t.TrustedClubID)) + ")");
         }
 
         public void TryGetMiscClubSettings()
         {
-            Club = Fetch("club", broker => broker.GetClub(Settings.Default.Club.ClubGUID), Club);
-            ClubTanning = Fetch("club tanning settings", broker => broker.GetClubTanning(Settings.Default.Club.ClubID), ClubTanning);
+            Club = Fetch("club", broker => broker.GetClub(Settings.Default.Club.ClubGUID), Club, v => "club " + v.ClubID);
+            ClubTanning = Fetch("club tanning settings", broker => broker.GetClubTanning(Settings.Default.Club.ClubID), ClubTanning,
+                v => "managed tanning " + v.IsManagedTanningAllowed + ", one-time tanning " + v.IsOneTimeTanningEnabled + ", waiting period " + v.WaitingPeriodHours + " hours");
         }
 
         /// <summary>
         /// Asks the club settings service; when the call fails the value fetched before is kept.
         /// </summary>
-        private static T Fetch<T>(string what, Func<IClubSettings, Result<T>> call, T previous)
+        private static T Fetch<T>(string what, Func<IClubSettings, Result<T>> call, T previous, Func<T, string> describe) where T : class
         {
             T value = previous;
             ServiceInvoker.UsingFactory<IClubSettings>(broker =>
@@ -239,7 +243,7 @@ namespace DalvoLia.Club.DoorService.Core
                     if (result != null && result.Success)
                     {
                         value = result.Data;
-                        Debug("Fetched " + what);
+                        Debug("Fetched " + what + ": " + (value == null ? "none" : describe(value)));
                     }
                     else
                     {
@@ -277,6 +281,7 @@ namespace DalvoLia.Club.DoorService.Core
                 ClubGUID = Settings.Default.Club.ClubGUID,
                 Hostname = Dns.GetHostName(),
                 PrivateIP = GetPrivateIP(),
+                Version = Settings.Default.CurrentUpdaterVersion.ToString(),
                 DoorServiceVersion = typeof(AppCore).Assembly.GetName().Version.ToString(),
                 Sync = GetLastUpdateTime()
             };
@@ -298,6 +303,8 @@ namespace DalvoLia.Club.DoorService.Core
                 }
             }, true);
 
+            if (answer != null)
+                Debug("Heartbeat sent; commands queued: " + (answer.Commands == null ? 0 : answer.Commands.Count));
             if (answer != null && answer.Commands != null)
             {
                 foreach (HeartbeatCommandMessage command in answer.Commands)
@@ -323,17 +330,24 @@ namespace DalvoLia.Club.DoorService.Core
                 }
             }, true);
 
-            switch (command.Command)
+            try
             {
-                case HeartbeatCommands.Restart:
-                    OnRestart();
-                    break;
-                case HeartbeatCommands.Update:
-                    UpdaterProvider.TryUpdate();
-                    break;
-                case HeartbeatCommands.Sync:
-                    SyncProvider.CheckAzureForFiles();
-                    break;
+                switch (command.Command)
+                {
+                    case HeartbeatCommands.Restart:
+                        OnRestart();
+                        break;
+                    case HeartbeatCommands.Update:
+                        UpdaterProvider.TryUpdate();
+                        break;
+                    case HeartbeatCommands.Sync:
+                        SyncProvider.CheckAzureForFiles();
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                Debug("ERROR carrying out heartbeat command " + command.Command + ": " + ex.GetBaseException().Message);
             }
         }
 
