@@ -37,6 +37,8 @@ namespace FranchiseServices
         {
             var host = new FranchiseHost(baseAddress, dataFolder);
             KeySyncService.Register(host);
+            ClubSettingsService.Register(host);
+            HeartbeatService.Register(host);
             host.Open();
             return host;
         }
