@@ -274,7 +274,7 @@ namespace DalvoLia.Club.DoorService.Core
         /// Tells the heartbeat service that the door service runs, and carries out the commands
         /// queued for the club that come back with the answer.
         /// </summary>
-        private void SendHeartbeat()
+        public void SendHeartbeat()
         {
             var heartbeat = new HeartbeatMessage
             {
