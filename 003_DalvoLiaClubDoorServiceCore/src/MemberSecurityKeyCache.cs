@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.IO;
 using DalvoLia.Club.DoorService.Core.Model;
+using DalvoLia.Club.DoorService.Core.Properties;
 using DalvoLia.Club.Model;
 
 namespace DalvoLia.Club.DoorService.Core
@@ -14,8 +16,8 @@ namespace DalvoLia.Club.DoorService.Core
     {
         private static readonly MemberSecurityKeyCache _instance = new MemberSecurityKeyCache();
 
-        private readonly ConcurrentDictionary<string, MemberSecurityKey> _keys = new ConcurrentDictionary<string, MemberSecurityKey>();
-        private readonly ConcurrentDictionary<string, MemberSecurityKey> _tempKeys = new ConcurrentDictionary<string, MemberSecurityKey>();
+        private ConcurrentDictionary<string, MemberSecurityKey> _keys = new ConcurrentDictionary<string, MemberSecurityKey>();
+        private ConcurrentDictionary<string, MemberSecurityKey> _tempKeys = new ConcurrentDictionary<string, MemberSecurityKey>();
         private readonly ConcurrentDictionary<Guid, List<UsageMessage>> _tempMemberUsages = new ConcurrentDictionary<Guid, List<UsageMessage>>();
 
         public static MemberSecurityKeyCache Instance
@@ -28,10 +30,12 @@ namespace DalvoLia.Club.DoorService.Core
         public event EventHandler Initialized;
 
         /// <summary>
-        /// Raises Initialized once; the keys stay when the engine restarts.
+        /// Raises Initialized once; the keys stay when the engine restarts. The folder the member
+        /// sync files are kept in is made when missing.
         /// </summary>
         public void Initialize()
         {
+            Directory.CreateDirectory(Settings.Default.SyncFilesDirectory);
             if (IsInitialized)
                 return;
             IsInitialized = true;
@@ -58,6 +62,59 @@ namespace DalvoLia.Club.DoorService.Core
             MemberSecurityKey memberKey;
             _keys.TryGetValue(key, out memberKey);
             return memberKey;
+        }
+
+        /// <summary>
+        /// Reads the keys of a full sync file.
+        /// </summary>
+        public List<MemberSecurityKey> ProcessRecipFile(FileInfo file)
+        {
+            return RecipDataHelpers.ConvertIonicRecipFileToKeys(file, file.Name);
+        }
+
+        /// <summary>
+        /// Starts the temporary set from a full file's keys.
+        /// </summary>
+        public void CreateTempCache(List<MemberSecurityKey> keys)
+        {
+            _tempKeys = new ConcurrentDictionary<string, MemberSecurityKey>();
+            UpdateTempCache(keys);
+        }
+
+        /// <summary>
+        /// Starts the temporary set from the live keys, for partial files to change.
+        /// </summary>
+        public void CreateTempCache()
+        {
+            _tempKeys = new ConcurrentDictionary<string, MemberSecurityKey>(_keys);
+        }
+
+        /// <summary>
+        /// A partial file's record replaces the key's earlier one.
+        /// </summary>
+        public void UpdateTempCache(List<MemberSecurityKey> keys)
+        {
+            foreach (MemberSecurityKey key in keys)
+                _tempKeys[key.SecurityKey] = key;
+        }
+
+        public void ClearLiveCache()
+        {
+            _keys.Clear();
+        }
+
+        public void ClearTempCache()
+        {
+            _tempKeys = new ConcurrentDictionary<string, MemberSecurityKey>();
+        }
+
+        /// <summary>
+        /// The temporary set becomes the live one.
+        /// </summary>
+        public void SaveChanges()
+        {
+            _keys = _tempKeys;
+            _tempKeys = new ConcurrentDictionary<string, MemberSecurityKey>();
         }
 
         /// <summary>

@@ -3,6 +3,7 @@
 // the run or test fills.
 //
 //   mono FranchiseServices.exe [base address, default http://127.0.0.1:8090/] [data folder, default FranchiseData]
+//   mono FranchiseServices.exe keyfile member|staff <records .json> <sync file>   (writes a sync file)
 //
 // Stops on SIGTERM or SIGINT.
 using System;
@@ -15,6 +16,9 @@ namespace FranchiseServices
     {
         public static int Main(string[] args)
         {
+            if (args.Length > 0 && args[0] == "keyfile")
+                return SyncFileWriter.Run(args);
+
             string baseAddress = args.Length > 0 ? args[0] : "http://127.0.0.1:8090/";
             string dataFolder = args.Length > 1 ? args[1] : "FranchiseData";
 
