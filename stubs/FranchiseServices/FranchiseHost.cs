@@ -109,6 +109,15 @@ namespace FranchiseServices
                 catch (Exception ex)
                 {
                     Log("GET " + path + " failed: " + ex.Message);
+                    try
+                    {
+                        context.Response.StatusCode = 500;
+                        context.Response.Close();
+                    }
+                    catch (Exception)
+                    {
+                        context.Response.Abort();
+                    }
                 }
             }
         }

@@ -1,7 +1,8 @@
 // Stands in for the franchise cloud services, a server that can't be had: the key sync service.
 // getRecipFileLists lists the sync files the run or test puts in <data folder>/KeySync/Member and
-// <data folder>/KeySync/Staff (named by their ticks, full ones ending in _full), oldest first, with
-// URLs under <base address>/keysync/ where the host serves them.
+// <data folder>/KeySync/Staff (named by their ticks, full ones ending in _full): from the newest
+// full file on (a full file replaces the files before it), oldest first, with URLs under
+// <base address>/keysync/ where the host serves them.
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -53,10 +54,12 @@ namespace FranchiseServices
 
         private static List<string> List(string folder, string url)
         {
-            return new DirectoryInfo(folder).GetFiles()
-                .OrderBy(f => long.Parse(f.Name.Replace("_full", "")))
-                .Select(f => url + f.Name)
+            List<string> names = new DirectoryInfo(folder).GetFiles()
+                .Select(f => f.Name)
+                .OrderBy(name => long.Parse(name.Replace("_full", "")))
                 .ToList();
+            int full = names.FindLastIndex(name => name.EndsWith("_full"));
+            return names.Skip(full < 0 ? 0 : full).Select(name => url + name).ToList();
         }
     }
 }

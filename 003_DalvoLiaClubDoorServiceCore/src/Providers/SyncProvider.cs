@@ -355,6 +355,8 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 							dlFile.Close();
 							dlFile.Dispose();
 							dlFile = null;
+
+							RemoveFailedSyncFile(urlstr);
 						}
 
 					}
