@@ -330,24 +330,17 @@ namespace DalvoLia.Club.DoorService.Core
                 }
             }, true);
 
-            try
+            switch (command.Command)
             {
-                switch (command.Command)
-                {
-                    case HeartbeatCommands.Restart:
-                        OnRestart();
-                        break;
-                    case HeartbeatCommands.Update:
-                        UpdaterProvider.TryUpdate();
-                        break;
-                    case HeartbeatCommands.Sync:
-                        SyncProvider.CheckAzureForFiles();
-                        break;
-                }
-            }
-            catch (Exception ex)
-            {
-                Debug("ERROR carrying out heartbeat command " + command.Command + ": " + ex.GetBaseException().Message);
+                case HeartbeatCommands.Restart:
+                    OnRestart();
+                    break;
+                case HeartbeatCommands.Update:
+                    UpdaterProvider.TryUpdate();
+                    break;
+                case HeartbeatCommands.Sync:
+                    SyncProvider.CheckAzureForFiles();
+                    break;
             }
         }
 
