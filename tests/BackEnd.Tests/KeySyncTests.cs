@@ -73,7 +73,9 @@ namespace BackEnd.Tests
         public void FailedDownloadIsQueuedReportedAndRetried()
         {
             Put("Member", true, Member(1, "B1"));
-            // Listed but missing: the stand-in answers 404.
+            File.WriteAllBytes(Path.Combine(_folder, "Franchise", "KeySync", "Member", NextTicks().ToString()), new byte[0]);
+            Put("Member", false, Member(2, "B2"));
+            // Listed but missing: the stand-in cannot read it.
             long missing = NextTicks();
             string listed = Path.Combine(_folder, "Franchise", "KeySync", "Member", missing.ToString());
             Assert.Equal(0, Run("ln", "-s", "nowhere", listed));
@@ -84,7 +86,7 @@ namespace BackEnd.Tests
             Wait(() => MemberSecurityKeyCache.Instance.KeyExists("B1"));
             SyncStatus status = sync.Status;
             Assert.True(status.HasProblem);
-            Assert.Equal(new[] { FRANCHISE + "keysync/member/" + missing }, status.FailedMemberSyncUrls);
+            Assert.Contains(FRANCHISE + "keysync/member/" + missing, status.FailedMemberSyncUrls);
 
             File.Delete(listed);
             SyncFileWriter.Write(listed, new[] { Member(9, "B9") });
@@ -92,7 +94,9 @@ namespace BackEnd.Tests
 
             Wait(() => MemberSecurityKeyCache.Instance.KeyExists("B9"));
             Assert.True(MemberSecurityKeyCache.Instance.KeyExists("B1"));
-            Assert.False(sync.Status.HasProblem);
+            Assert.DoesNotContain(FRANCHISE + "keysync/member/" + missing, sync.Status.FailedMemberSyncUrls);
+            // Files downloaded on retry (the empty one again) leave the last sync where it was.
+            Assert.Equal(new DateTime(missing), sync.Status.LastMemberRecipFileReceived);
         }
 
         [Fact]

@@ -262,10 +262,9 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
 			SetLastUpdateTime(DateTime.Now.Ticks);
 
-			_timerCheckAzureForFiles.Interval = TimeSpan.FromMinutes(10).TotalMilliseconds;
-
 			foreach (string urlstr in urls)
 			{
+				isFileSaved = false;
 				files.Add(new FileInfo(memberDir + Path.GetFileNameWithoutExtension(urlstr)));
 				string fileName = Path.GetFileNameWithoutExtension(urlstr);
 
