@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Linq;
+using DalvoLia.Club.DoorService.Core.Properties;
 using DalvoLia.Club.DoorService.Core.Model;
 using DalvoLia.Club.Model;
 
@@ -50,14 +52,14 @@ namespace DalvoLia.Club.DoorService.Core
 
         public bool KeyExists(string key)
         {
-            return key != null && _keys.ContainsKey(key);
+            return key != null && (_keys.ContainsKey(key) || _tempMembers.ContainsKey(key));
         }
 
         public MemberSecurityKey GetMemberSecurityKey(string key)
         {
             MemberSecurityKey memberKey;
             _keys.TryGetValue(key, out memberKey);
-            return memberKey;
+            return memberKey ?? GetTempMemberKey(key);
         }
 
         /// <summary>
@@ -81,5 +83,50 @@ namespace DalvoLia.Club.DoorService.Core
             }
             return true;
         }
+
+        #region Temporary members
+
+        private readonly ConcurrentDictionary<string, TemporaryMemberModel> _tempMembers = new ConcurrentDictionary<string, TemporaryMemberModel>();
+
+        /// <summary>
+        /// Temporary members are kept apart from the synced keys, so a sync file never drops them.
+        /// </summary>
+        public void AddTempMember(TemporaryMemberModel member)
+        {
+            _tempMembers[member.SecurityKey] = member;
+        }
+
+        public List<TemporaryMemberModel> GetTempMembers()
+        {
+            return _tempMembers.Values.ToList();
+        }
+
+        /// <summary>
+        /// Removes the temporary member of the key and hands back its kept usages; null when the
+        /// key is no temporary member's.
+        /// </summary>
+        public List<UsageMessage> RemoveTempMember(string key)
+        {
+            TemporaryMemberModel member;
+            if (!_tempMembers.TryRemove(key, out member))
+                return null;
+            List<UsageMessage> usages;
+            _tempMemberUsages.TryRemove(member.MemberGUID, out usages);
+            return usages ?? new List<UsageMessage>();
+        }
+
+        /// <summary>
+        /// A temporary member has member ID 0 (its usages are kept, not sent) and is an active
+        /// member of this club.
+        /// </summary>
+        private MemberSecurityKey GetTempMemberKey(string key)
+        {
+            TemporaryMemberModel member;
+            if (!_tempMembers.TryGetValue(key, out member))
+                return null;
+            return new MemberSecurityKey { MemberID = 0, MemberGUID = member.MemberGUID, SecurityKey = member.SecurityKey, IsActive = true, HomeClubID = Settings.Default.Club.ClubID };
+        }
+
+        #endregion
     }
 }

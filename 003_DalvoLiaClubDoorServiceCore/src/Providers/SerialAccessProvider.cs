@@ -2,6 +2,7 @@ using System;
 using System.IO.Ports;
 using DalvoLia.Club.DoorService.Core.Enumerations;
 using DalvoLia.Club.DoorService.Core.Model;
+using DalvoLia.Club.DoorService.Core.Properties;
 
 namespace DalvoLia.Club.DoorService.Core.Providers
 {
@@ -23,7 +24,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
         {
             Debug("Starting on " + _comPort + " for " + Doors.Length + " door(s)");
             SerialPortFixer.Execute(_comPort.ToString());
-            _serialPort = new SerialPort(_comPort.ToString(), 9600, Parity.None, 8, StopBits.One);
+            _serialPort = new SerialPort(_comPort.ToString(), Settings.Default.BaudRate, Parity.None, 8, StopBits.One);
             _serialPort.Handshake = Handshake.None;
             _serialPort.ReadTimeout = 500;
             _serialPort.WriteTimeout = 500;

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using DalvoLia.Club.DoorService.Core.Enumerations;
 using DalvoLia.Club.DoorService.Core.Model;
 using DalvoLia.Club.DoorService.Core.Properties;
 using DalvoLia.Club.DoorService.Core.Providers;
@@ -95,9 +96,24 @@ namespace DalvoLia.Club.DoorService.Core.Services
             });
         }
 
+        /// <summary>
+        /// The outside doors are the front doors.
+        /// </summary>
         public Result OpenAllOutsideDoors()
         {
-            throw new NotImplementedException();
+            return Try(() =>
+            {
+                bool opened = false;
+                foreach (AccessProviderBase provider in AppCore.Instance.AccessProviders)
+                {
+                    foreach (DoorModel door in provider.Doors.Where(d => d.Type == DoorTypes.FrontDoor))
+                    {
+                        provider.GrantAccessManual(door.ReaderIndex, false);
+                        opened = true;
+                    }
+                }
+                return opened ? new Result { Success = true } : Fail("No outside doors");
+            });
         }
 
         public Result<VersionModel> GetVersion()
@@ -107,12 +123,27 @@ namespace DalvoLia.Club.DoorService.Core.Services
 
         public Result<int> GetBaudRate()
         {
-            throw new NotImplementedException();
+            return Ok(Settings.Default.BaudRate);
         }
 
+        /// <summary>
+        /// Saves the setting and restarts the access providers, which open their ports with it.
+        /// </summary>
         public Result SetBaudRate(int baudRate)
         {
-            throw new NotImplementedException();
+            if (baudRate <= 0)
+                return Fail("Invalid baud rate " + baudRate);
+            return Try(() =>
+            {
+                Settings.Default.BaudRate = baudRate;
+                Settings.Default.Save();
+                foreach (AccessProviderBase provider in AppCore.Instance.AccessProviders)
+                {
+                    provider.Stop();
+                    provider.Start();
+                }
+                return new Result { Success = true };
+            });
         }
 
         public Result<DateTime?> GetLastTimeReciprocityFileReceived()
@@ -127,22 +158,72 @@ namespace DalvoLia.Club.DoorService.Core.Services
 
         public Result AddTempMember(TemporaryMemberModel tempMember)
         {
-            throw new NotImplementedException();
+            if (tempMember == null || string.IsNullOrEmpty(tempMember.SecurityKey))
+                return Fail("Empty key");
+            if (tempMember.MemberGUID == Guid.Empty)
+                tempMember.MemberGUID = Guid.NewGuid();
+            MemberSecurityKeyCache.Instance.AddTempMember(tempMember);
+            AppCore.Debug("Temporary member added: " + tempMember.SecurityKey);
+            return new Result { Success = true };
         }
 
         public Result<List<TemporaryMemberModel>> GetTemporaryMembers()
         {
-            throw new NotImplementedException();
+            return Ok(MemberSecurityKeyCache.Instance.GetTempMembers());
         }
 
+        /// <summary>
+        /// Answers with the keys deleted; their kept usages are dropped.
+        /// </summary>
         public Result<List<string>> DeleteTemporaryMembers(List<string> securityKeys)
         {
-            throw new NotImplementedException();
+            return DeleteTempMembers((securityKeys ?? new List<string>()).Select(k => Tuple.Create(k, 0)), false);
         }
 
+        /// <summary>
+        /// Answers with the keys deleted; the kept usages of each go to the usage service under
+        /// the member ID given with its key.
+        /// </summary>
         public Result<List<string>> DeleteTemporaryMembersV2(List<Tuple<string, int>> securityKeys)
         {
-            throw new NotImplementedException();
+            return DeleteTempMembers(securityKeys ?? new List<Tuple<string, int>>(), true);
+        }
+
+        private static Result<List<string>> DeleteTempMembers(IEnumerable<Tuple<string, int>> securityKeys, bool sendUsages)
+        {
+            var deleted = new List<string>();
+            var unknown = new List<string>();
+            try
+            {
+                foreach (Tuple<string, int> securityKey in securityKeys)
+                {
+                    List<UsageMessage> usages = MemberSecurityKeyCache.Instance.RemoveTempMember(securityKey.Item1 ?? "");
+                    if (usages == null)
+                    {
+                        unknown.Add(securityKey.Item1);
+                        continue;
+                    }
+                    deleted.Add(securityKey.Item1);
+                    AppCore.Debug("Temporary member deleted: " + securityKey.Item1 + (sendUsages ? ", " + usages.Count + " usage(s) sent as member " + securityKey.Item2 : ""));
+                    if (sendUsages)
+                    {
+                        foreach (UsageMessage usage in usages)
+                        {
+                            usage.MemberID = securityKey.Item2;
+                            usage.ClubGUID = Settings.Default.Club.ClubGUID;
+                            usage.HomeClubID = Settings.Default.Club.ClubID;
+                        }
+                        AppCore.Instance.UsageProvider.StoreTempMemberUsages(usages);
+                    }
+                }
+            }
+            catch (Exception ex)
+            {
+                return new Result<List<string>> { Success = false, Message = ex.GetBaseException().Message, Data = deleted };
+            }
+            if (unknown.Count > 0)
+                return new Result<List<string>> { Success = false, Message = "Unknown temporary member key(s): " + string.Join(", ", unknown), Data = deleted };
+            return Ok(deleted);
         }
 
         public Result<SyncStatus> GetSyncStatus()
