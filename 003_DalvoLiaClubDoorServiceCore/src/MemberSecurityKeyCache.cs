@@ -84,6 +84,30 @@ namespace DalvoLia.Club.DoorService.Core
             return true;
         }
 
+        #region Keys changed at the consoles
+
+        public void AddOrUpdateKey(MemberSecurityKey key)
+        {
+            _keys[key.SecurityKey] = key;
+        }
+
+        /// <summary>
+        /// Gives the member's cached key its new value; false when no key of the member is cached.
+        /// </summary>
+        public bool UpdateKey(int memberID, string newKey)
+        {
+            MemberSecurityKey memberKey = _keys.Values.FirstOrDefault(k => k.MemberID == memberID);
+            if (memberKey == null)
+                return false;
+            MemberSecurityKey removed;
+            _keys.TryRemove(memberKey.SecurityKey, out removed);
+            memberKey.SecurityKey = newKey;
+            _keys[newKey] = memberKey;
+            return true;
+        }
+
+        #endregion
+
         #region Temporary members
 
         private readonly ConcurrentDictionary<string, TemporaryMemberModel> _tempMembers = new ConcurrentDictionary<string, TemporaryMemberModel>();

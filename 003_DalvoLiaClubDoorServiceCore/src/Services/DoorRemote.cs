@@ -51,12 +51,23 @@ namespace DalvoLia.Club.DoorService.Core.Services
 
         public void AddUpdateSecurityKeyToCache(MemberSecurityKey key)
         {
-            throw new NotImplementedException();
+            if (key == null || string.IsNullOrEmpty(key.SecurityKey))
+            {
+                AppCore.Debug("AddUpdateSecurityKeyToCache: empty key");
+                return;
+            }
+            MemberSecurityKeyCache.Instance.AddOrUpdateKey(key);
+            AppCore.Debug("Key of member " + key.MemberID + " added to the cache");
         }
 
         public void UpdateSecurityKey(int memberID, string newKey)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrEmpty(newKey))
+                AppCore.Debug("UpdateSecurityKey: empty key for member " + memberID);
+            else if (MemberSecurityKeyCache.Instance.UpdateKey(memberID, newKey))
+                AppCore.Debug("Key of member " + memberID + " updated");
+            else
+                AppCore.Debug("UpdateSecurityKey: no cached key of member " + memberID);
         }
 
         public void ResetTanning(string key)
