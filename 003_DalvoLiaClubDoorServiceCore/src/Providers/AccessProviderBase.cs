@@ -1,3 +1,4 @@
+using System;
 using DalvoLia.Club.DoorService.Core.Model;
 
 namespace DalvoLia.Club.DoorService.Core.Providers
@@ -14,6 +15,22 @@ namespace DalvoLia.Club.DoorService.Core.Providers
         }
 
         public DoorModel[] Doors { get; private set; }
+
+        /// <summary>
+        /// Whether the provider is reading its readers.
+        /// </summary>
+        public PollStatus PollStatus { get; protected set; }
+
+        /// <summary>
+        /// A key scanned at a reader: Key, Door and ScanTime are set.
+        /// </summary>
+        public event EventHandler<AccessCheckEventArgs> KeyScanned;
+
+        protected void OnKeyScanned(string key, DoorModel door)
+        {
+            Debug("Key " + key + " scanned at " + door.Name);
+            KeyScanned?.Invoke(this, new AccessCheckEventArgs { Key = key, Door = door, ScanTime = DateTime.UtcNow });
+        }
 
         public abstract void GrantAccess(short readerIndex, int interval);
 
