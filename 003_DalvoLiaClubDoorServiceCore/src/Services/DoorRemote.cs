@@ -164,7 +164,7 @@ namespace DalvoLia.Club.DoorService.Core.Services
 
         public Result<List<PollStatus>> CheckPollingStatus()
         {
-            throw new NotImplementedException();
+            return Ok(AppCore.Instance.AccessProviders.Select(p => p.PollStatus).ToList());
         }
 
         public Result AddTempMember(TemporaryMemberModel tempMember)
