@@ -167,12 +167,16 @@ namespace DalvoLia.Club.DoorService.Core
         #region Temporary members
 
         private readonly ConcurrentDictionary<string, TemporaryMemberModel> _tempMembers = new ConcurrentDictionary<string, TemporaryMemberModel>();
+        private readonly ConcurrentDictionary<string, MemberSecurityKey> _tempMemberKeys = new ConcurrentDictionary<string, MemberSecurityKey>();
 
         /// <summary>
         /// Temporary members are kept apart from the synced keys, so a sync file never drops them.
+        /// A temporary member's key has member ID 0 (its usages are kept, not sent) and is an
+        /// active member of this club.
         /// </summary>
         public void AddTempMember(TemporaryMemberModel member)
         {
+            _tempMemberKeys[member.SecurityKey] = new MemberSecurityKey { MemberID = 0, MemberGUID = member.MemberGUID, SecurityKey = member.SecurityKey, IsActive = true, HomeClubID = Settings.Default.Club.ClubID };
             _tempMembers[member.SecurityKey] = member;
         }
 
@@ -190,21 +194,18 @@ namespace DalvoLia.Club.DoorService.Core
             TemporaryMemberModel member;
             if (!_tempMembers.TryRemove(key, out member))
                 return null;
+            MemberSecurityKey memberKey;
+            _tempMemberKeys.TryRemove(key, out memberKey);
             List<UsageMessage> usages;
             _tempMemberUsages.TryRemove(member.MemberGUID, out usages);
             return usages ?? new List<UsageMessage>();
         }
 
-        /// <summary>
-        /// A temporary member has member ID 0 (its usages are kept, not sent) and is an active
-        /// member of this club.
-        /// </summary>
         private MemberSecurityKey GetTempMemberKey(string key)
         {
-            TemporaryMemberModel member;
-            if (!_tempMembers.TryGetValue(key, out member))
-                return null;
-            return new MemberSecurityKey { MemberID = 0, MemberGUID = member.MemberGUID, SecurityKey = member.SecurityKey, IsActive = true, HomeClubID = Settings.Default.Club.ClubID };
+            MemberSecurityKey memberKey;
+            _tempMemberKeys.TryGetValue(key, out memberKey);
+            return memberKey;
         }
 
         #endregion
