@@ -41,8 +41,9 @@ namespace BackEnd.Tests
             PollStatus status = Assert.Single(remote.CheckPollingStatus().Data);
             Assert.Equal("COM3", status.COMPort);
             Assert.True(status.IsPolling);
-            Assert.True(remote.GetSyncStatus().Success);
-            Assert.True(remote.GetLastTimeReciprocityFileReceived().Success);
+            // The staff key file handed out at the start is in the status once processed.
+            _service.WaitFor(() => remote.GetSyncStatus().Data.LastStaffRecipFileReceived as object);
+            Assert.Null(remote.GetLastTimeReciprocityFileReceived().Data);
         }
 
         [Fact]
@@ -67,6 +68,7 @@ namespace BackEnd.Tests
             remote.UpdateSecurityKey(501, "K501B");
             Assert.Equal(501, remote.GetKey("K501B").MemberID);
             Assert.Null(remote.GetKey("K501"));
+            Assert.Equal(900, _service.WaitFor(() => remote.GetStaffKey("S900")).MemberID);
         }
 
         [Fact]
@@ -150,6 +152,12 @@ namespace BackEnd.Tests
 
             private void StartAll(string repo)
             {
+                // A full staff key file for the key sync service to hand out.
+                string staffFolder = Path.Combine(_folder, "FranchiseData/KeySync/Staff");
+                Directory.CreateDirectory(staffFolder);
+                File.WriteAllText(Path.Combine(_folder, "staff.json"), "[{\"MemberID\":900,\"MemberGUID\":\"" + Guid.NewGuid() + "\",\"SecurityKey\":\"S900\",\"IsActive\":1,\"HomeClubID\":1,\"TanningClubIDs\":\"1\"}]");
+                ConsoleRun.Shell("mono", "\"" + Path.Combine(_folder, "FranchiseServices.exe") + "\" keyfile staff \"" + Path.Combine(_folder, "staff.json") + "\" \"" + Path.Combine(staffFolder, DateTime.UtcNow.Ticks + "_full") + "\"");
+
                 _reader = Start("python3", "-u \"" + Path.Combine(repo, "stubs/Reader/reader.py") + "\" COM3 0 1", _readerOutput);
                 WaitForReader("reader stand-in on COM3");
                 _franchise = Start("mono", "FranchiseServices.exe http://127.0.0.1:18160/ FranchiseData", new StringBuilder());
@@ -176,6 +184,21 @@ namespace BackEnd.Tests
             public IDoorRemote Remote()
             {
                 return _factory.CreateChannel();
+            }
+
+            /// <summary>
+            /// Asks until the answer is there (the key sync runs on its own thread after the start).
+            /// </summary>
+            public T WaitFor<T>(Func<T> ask) where T : class
+            {
+                for (int i = 0; i < 100; i++)
+                {
+                    T answer = ask();
+                    if (answer != null)
+                        return answer;
+                    Thread.Sleep(100);
+                }
+                throw new TimeoutException("No answer");
             }
 
             /// <summary>
