@@ -24,7 +24,7 @@ namespace DalvoLia.Club.DoorService.Core
     /// fetches the club settings, initializes the key caches and opens the IDoorRemote host; Stop
     /// undoes it. Restart asks the service program to run the engine again.
     /// </summary>
-    public class AppCore
+    public partial class AppCore
     {
         private static readonly AppCore _instance = new AppCore();
         private static readonly object _logLock = new object();
@@ -179,6 +179,7 @@ namespace DalvoLia.Club.DoorService.Core
 
                 var accessProvider = (AccessProviderBase)Activator.CreateInstance(accessProviderType, new object[] { portDoors, port });
                 _accessProviders.Add(accessProvider);
+                accessProvider.KeyScanned += (sender, e) => CheckAccess(e);
                 Run("Start " + accessProviderType.Name + " " + port, () => { accessProvider.Start(); return true; });
             }
         }

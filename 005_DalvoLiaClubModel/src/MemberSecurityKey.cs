@@ -4,7 +4,7 @@ namespace DalvoLia.Club.Model
 {
     /// <summary>
     /// A member's key as the door service keeps it: who the member is, the home club, whether the
-    /// member is active, and whether a one-time tan is allowed.
+    /// member is active, whether a one-time tan is allowed, and when the member last tanned.
     /// </summary>
     public class MemberSecurityKey
     {
@@ -14,5 +14,6 @@ namespace DalvoLia.Club.Model
         public bool IsActive { get; set; }
         public int HomeClubID { get; set; }
         public bool IsOneTimeTanningAllowed { get; set; }
+        public DateTime? LastTanningDate { get; set; }
     }
 }
