@@ -11,7 +11,7 @@ namespace DalvoLia.Club.DoorService.Core
     /// <summary>
     /// The club consoles registered with the door service, by address. Each is called back on its
     /// own IClientRemote service: the configured "ClientRemote" endpoint with the console's address
-    /// as host.
+    /// as host. A console that does not answer is dropped.
     /// </summary>
     public class ClientProvider
     {
@@ -75,6 +75,7 @@ namespace DalvoLia.Club.DoorService.Core
                 {
                     client.Abort();
                     AppCore.Debug("Console " + ipAddress + " did not answer: " + ex.Message);
+                    Unregister(ipAddress);
                 }
             }
         }
