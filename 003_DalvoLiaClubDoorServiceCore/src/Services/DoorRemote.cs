@@ -70,14 +70,32 @@ namespace DalvoLia.Club.DoorService.Core.Services
                 AppCore.Debug("UpdateSecurityKey: no cached key of member " + memberID);
         }
 
+        /// <summary>
+        /// The member may tan again today.
+        /// </summary>
         public void ResetTanning(string key)
         {
-            throw new NotImplementedException();
+            MemberSecurityKey memberKey = string.IsNullOrEmpty(key) ? null : MemberSecurityKeyCache.Instance.GetMemberSecurityKey(key);
+            if (memberKey == null)
+            {
+                AppCore.Debug("ResetTanning: unknown key " + key);
+                return;
+            }
+            memberKey.LastTanningDate = null;
+            AppCore.Debug("Tanning reset for key " + key);
         }
 
+        /// <summary>
+        /// A check-in at the console: the key goes through the access check at the front door.
+        /// </summary>
         public void ManualCheckIn(string fromIpAddress, string key)
         {
-            throw new NotImplementedException();
+            AppCore.Debug("Manual check-in of key " + key + " from " + fromIpAddress);
+            DoorModel door = (Settings.Default.Doors ?? new List<DoorModel>()).FirstOrDefault(d => d.Type == DoorTypes.FrontDoor);
+            if (string.IsNullOrEmpty(key) || door == null)
+                AppCore.Debug("ManualCheckIn: " + (door == null ? "no front door" : "empty key"));
+            else
+                AppCore.Instance.CheckAccess(new AccessCheckEventArgs { Key = key, Door = door });
         }
 
         public MemberSecurityKey GetKey(string key)
@@ -90,9 +108,22 @@ namespace DalvoLia.Club.DoorService.Core.Services
             return StaffSecurityKeyCache.Instance.GetStaffSecurityKey(key);
         }
 
+        /// <summary>
+        /// The key goes through the access check as if scanned at the door; the answer is its outcome.
+        /// </summary>
         public Result SimulateKeyScan(string key, int clubsDoorID)
         {
-            throw new NotImplementedException();
+            if (string.IsNullOrEmpty(key))
+                return Fail("Empty key");
+            DoorModel door = (Settings.Default.Doors ?? new List<DoorModel>()).FirstOrDefault(d => d.ClubsDoorID == clubsDoorID);
+            if (door == null)
+                return Fail("Unknown door " + clubsDoorID);
+            return Try(() =>
+            {
+                var e = new AccessCheckEventArgs { Key = key, Door = door };
+                AppCore.Instance.CheckAccess(e);
+                return new Result { Success = e.IsSuccesful, Message = e.UsageMessage };
+            });
         }
 
         public Result OpenDoor(int clubsDoorID)
