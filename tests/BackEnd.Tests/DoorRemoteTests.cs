@@ -59,16 +59,22 @@ namespace BackEnd.Tests
         }
 
         [Fact]
-        public void KeyAddedToTheCacheIsFoundUnderItsNewKey()
+        public void KeysAddedChangedFoundAndTheirTanningReset()
         {
             IDoorRemote remote = _service.Remote();
-            remote.AddUpdateSecurityKeyToCache(new MemberSecurityKey { MemberID = 501, MemberGUID = Guid.NewGuid(), SecurityKey = "K501", IsActive = true, HomeClubID = 1 });
+            remote.AddUpdateSecurityKeyToCache(new MemberSecurityKey { MemberID = 501, MemberGUID = Guid.NewGuid(), SecurityKey = "K501", IsActive = true, HomeClubID = 1, IsOneTimeTanningAllowed = true });
             Assert.Equal(501, remote.GetKey("K501").MemberID);
 
             remote.UpdateSecurityKey(501, "K501B");
             Assert.Equal(501, remote.GetKey("K501B").MemberID);
             Assert.Null(remote.GetKey("K501"));
             Assert.Equal(900, _service.WaitFor(() => remote.GetStaffKey("S900")).MemberID);
+
+            // One tan a day, until the tanning is reset.
+            Assert.True(remote.SimulateKeyScan("K501B", 102).Success);
+            Assert.False(remote.SimulateKeyScan("K501B", 102).Success);
+            remote.ResetTanning("K501B");
+            Assert.True(remote.SimulateKeyScan("K501B", 102).Success);
         }
 
         [Fact]
@@ -82,6 +88,8 @@ namespace BackEnd.Tests
             Assert.True(remote.OpenAllOutsideDoors().Success);
             _service.WaitForReader("reader 0: M");
             Assert.True(remote.SimulateKeyScan("K502", 101).Success);
+            _service.WaitForReader("reader 0: O");
+            remote.ManualCheckIn("127.0.0.1", "K502");
             _service.WaitForReader("reader 0: O");
         }
 
@@ -152,7 +160,10 @@ namespace BackEnd.Tests
 
             private void StartAll(string repo)
             {
-                // A full staff key file for the key sync service to hand out.
+                // The club's tanning settings (one-time tans) and a full staff key file for the
+                // franchise stand-in to hand out.
+                Directory.CreateDirectory(Path.Combine(_folder, "FranchiseData"));
+                File.WriteAllText(Path.Combine(_folder, "FranchiseData/ClubSettings.json"), "{\"Clubs\":[{\"ClubID\":1,\"ClubGUID\":\"11111111-2222-3333-4444-555555555555\",\"Tanning\":{\"ClubID\":1,\"IsOneTimeTanningEnabled\":true}}]}");
                 string staffFolder = Path.Combine(_folder, "FranchiseData/KeySync/Staff");
                 Directory.CreateDirectory(staffFolder);
                 File.WriteAllText(Path.Combine(_folder, "staff.json"), "[{\"MemberID\":900,\"MemberGUID\":\"" + Guid.NewGuid() + "\",\"SecurityKey\":\"S900\",\"IsActive\":1,\"HomeClubID\":1,\"TanningClubIDs\":\"1\"}]");
