@@ -43,7 +43,9 @@ namespace FranchiseServices
             KeySyncService.Register(host);
             ClubSettingsService.Register(host);
             HeartbeatService.Register(host);
+            UsageService.Register(host);
             host.Open();
+            DoorServiceApi.Register(host);
             return host;
         }
     }

@@ -7,7 +7,8 @@
 #
 # Frames as the controllers use them: reader address byte (0x80 | index), STX, command or data,
 # ETX; the host ends each exchange with ACK. It answers the host's requests V (controller type) and
-# D (controller ID), acknowledges the door commands O<interval> (open for the interval), M (open on
+# D (controller ID) with STX, the text, ETX (the address byte only leads what a reader sends unasked),
+# acknowledges the door commands O<interval> (open for the interval), M (open on
 # demand) and N (refuse), and prints every command it receives. A line "scan INDEX KEY" on its
 # standard input sends KEY as scanned at that reader.
 # The door service needs ptymodem.so (LD_PRELOAD) to open a pseudo-terminal with Mono.
@@ -25,7 +26,11 @@ NAMES = {'V': 'controller type request', 'D': 'controller ID request',
 
 
 def frame(index, text):
-    return bytes([0x80 | index, STX]) + text.encode('ascii') + bytes([ETX])
+    return bytes([0x80 | index]) + reply(text)
+
+
+def reply(text):
+    return bytes([STX]) + text.encode('ascii') + bytes([ETX])
 
 
 def main():
@@ -83,9 +88,9 @@ def answer(send, answering, index, text):
     if index not in answering:
         return
     if text == 'V':
-        send(frame(index, 'XL-1500 V2.1'))
+        send(reply('XL-1500 V2.1'))
     elif text == 'D':
-        send(frame(index, '%02d' % (index + 1)))
+        send(reply('%02d' % (index + 1)))
     elif text[:1] in ('O', 'M', 'N'):
         send(bytes([ACK]))
 
