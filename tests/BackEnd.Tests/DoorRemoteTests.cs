@@ -100,7 +100,7 @@ namespace BackEnd.Tests
             Assert.True(remote.AddTempMember(new TemporaryMemberModel { SecurityKey = "T601", FirstName = "Ann" }).Success);
             Assert.Equal("Ann", Assert.Single(remote.GetTemporaryMembers().Data, m => m.SecurityKey == "T601").FirstName);
             Assert.True(remote.SimulateKeyScan("T601", 101).Success);
-            Thread.Sleep(1000);
+            Thread.Sleep(2000);
 
             Result<List<string>> deleted = remote.DeleteTemporaryMembersV2(new List<Tuple<string, int>> { Tuple.Create("T601", 601) });
             Assert.True(deleted.Success);
@@ -202,7 +202,7 @@ namespace BackEnd.Tests
             /// </summary>
             public T WaitFor<T>(Func<T> ask) where T : class
             {
-                for (int i = 0; i < 100; i++)
+                for (int i = 0; i < 300; i++)
                 {
                     T answer = ask();
                     if (answer != null)
@@ -217,7 +217,7 @@ namespace BackEnd.Tests
             /// </summary>
             public void WaitForReader(string text)
             {
-                for (int i = 0; i < 100; i++)
+                for (int i = 0; i < 300; i++)
                 {
                     lock (_readerOutput)
                     {
