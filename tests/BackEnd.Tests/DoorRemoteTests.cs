@@ -82,6 +82,7 @@ namespace BackEnd.Tests
         {
             IDoorRemote remote = _service.Remote();
             remote.AddUpdateSecurityKeyToCache(new MemberSecurityKey { MemberID = 502, MemberGUID = Guid.NewGuid(), SecurityKey = "K502", IsActive = true, HomeClubID = 1 });
+            _service.ForgetReader();
 
             Assert.True(remote.OpenDoor(102).Success);
             _service.WaitForReader("reader 1: M");
@@ -210,6 +211,12 @@ namespace BackEnd.Tests
                     Thread.Sleep(100);
                 }
                 throw new TimeoutException("No answer");
+            }
+
+            public void ForgetReader()
+            {
+                lock (_readerOutput)
+                    _readerOutput.Clear();
             }
 
             /// <summary>
