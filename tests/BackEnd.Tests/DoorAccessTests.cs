@@ -28,7 +28,7 @@ namespace BackEnd.Tests
     /// reader stand-in on COM3 (readers 0: front door, 1: tanning room) and the member and staff
     /// keys of a full sync file.
     /// </summary>
-    public class DoorService : IDisposable
+    public class DoorAccessService : IDisposable
     {
         public readonly string Folder = Path.Combine(Path.GetTempPath(), "DoorAccessTests-" + Guid.NewGuid().ToString("N"));
         public readonly List<string> Calls = new List<string>();
@@ -39,7 +39,7 @@ namespace BackEnd.Tests
         private readonly Process _reader;
         private readonly Process _service;
 
-        public DoorService()
+        public DoorAccessService()
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             Directory.CreateDirectory(Folder);
@@ -233,11 +233,11 @@ namespace BackEnd.Tests
     }
 
     [Collection("Key caches")]
-    public class DoorAccessTests : IClassFixture<DoorService>
+    public class DoorAccessTests : IClassFixture<DoorAccessService>
     {
-        private readonly DoorService _door;
+        private readonly DoorAccessService _door;
 
-        public DoorAccessTests(DoorService door)
+        public DoorAccessTests(DoorAccessService door)
         {
             _door = door;
         }
@@ -249,11 +249,11 @@ namespace BackEnd.Tests
 
             Assert.Contains("Access granted to key K1 at Front door", scan.Item1);
             Assert.StartsWith("O", scan.Item2);
-            DoorService.Wait(() => { lock (_door.Calls) return _door.Calls.Contains("GrantedAccess K1 501 101"); }, "the console call");
+            DoorAccessService.Wait(() => { lock (_door.Calls) return _door.Calls.Contains("GrantedAccess K1 501 101"); }, "the console call");
             string kept = Path.Combine(_door.Folder, "Franchise", "Usage", "Usages.jsonl");
-            DoorService.Wait(() => File.Exists(kept) && File.ReadAllLines(kept).Any(l => l.Contains("\"MemberID\":501") && l.Contains("\"ClubsDoorID\":101")), "the usage at the stand-in");
+            DoorAccessService.Wait(() => File.Exists(kept) && File.ReadAllLines(kept).Any(l => l.Contains("\"MemberID\":501") && l.Contains("\"ClubsDoorID\":101")), "the usage at the stand-in");
             var usages = new UsageEntities("Data Source=" + Path.Combine(_door.Folder, "C:/DalvoLia/Data/Usage.db") + ";Version=3");
-            DoorService.Wait(() => usages.Usage.Any(u => u.MemberID == 501 && u.ClubsDoorsID == 101 && u.Allowed && u.SentToAzureQueue.HasValue), "the usage sent and stored");
+            DoorAccessService.Wait(() => usages.Usage.Any(u => u.MemberID == 501 && u.ClubsDoorsID == 101 && u.Allowed && u.SentToAzureQueue.HasValue), "the usage sent and stored");
         }
 
         [Fact]
