@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using DalvoLia.Club.DoorService.Core.Model;
 using DalvoLia.Club.DoorService.Core.Properties;
 using DalvoLia.Club.Model;
@@ -54,14 +55,14 @@ namespace DalvoLia.Club.DoorService.Core
 
         public bool KeyExists(string key)
         {
-            return key != null && _keys.ContainsKey(key);
+            return key != null && (_keys.ContainsKey(key) || _tempMembers.ContainsKey(key));
         }
 
         public MemberSecurityKey GetMemberSecurityKey(string key)
         {
             MemberSecurityKey memberKey;
             _keys.TryGetValue(key, out memberKey);
-            return memberKey;
+            return memberKey ?? GetTempMemberKey(key);
         }
 
         /// <summary>
@@ -138,5 +139,75 @@ namespace DalvoLia.Club.DoorService.Core
             }
             return true;
         }
+
+        #region Keys changed at the consoles
+
+        public void AddOrUpdateKey(MemberSecurityKey key)
+        {
+            _keys[key.SecurityKey] = key;
+        }
+
+        /// <summary>
+        /// Gives the member's cached key its new value; false when no key of the member is cached.
+        /// </summary>
+        public bool UpdateKey(int memberID, string newKey)
+        {
+            MemberSecurityKey memberKey = _keys.Values.FirstOrDefault(k => k.MemberID == memberID);
+            if (memberKey == null)
+                return false;
+            MemberSecurityKey removed;
+            _keys.TryRemove(memberKey.SecurityKey, out removed);
+            memberKey.SecurityKey = newKey;
+            _keys[newKey] = memberKey;
+            return true;
+        }
+
+        #endregion
+
+        #region Temporary members
+
+        private readonly ConcurrentDictionary<string, TemporaryMemberModel> _tempMembers = new ConcurrentDictionary<string, TemporaryMemberModel>();
+        private readonly ConcurrentDictionary<string, MemberSecurityKey> _tempMemberKeys = new ConcurrentDictionary<string, MemberSecurityKey>();
+
+        /// <summary>
+        /// Temporary members are kept apart from the synced keys, so a sync file never drops them.
+        /// A temporary member's key has member ID 0 (its usages are kept, not sent) and is an
+        /// active member of this club.
+        /// </summary>
+        public void AddTempMember(TemporaryMemberModel member)
+        {
+            _tempMemberKeys[member.SecurityKey] = new MemberSecurityKey { MemberID = 0, MemberGUID = member.MemberGUID, SecurityKey = member.SecurityKey, IsActive = true, HomeClubID = Settings.Default.Club.ClubID };
+            _tempMembers[member.SecurityKey] = member;
+        }
+
+        public List<TemporaryMemberModel> GetTempMembers()
+        {
+            return _tempMembers.Values.ToList();
+        }
+
+        /// <summary>
+        /// Removes the temporary member of the key and hands back its kept usages; null when the
+        /// key is no temporary member's.
+        /// </summary>
+        public List<UsageMessage> RemoveTempMember(string key)
+        {
+            TemporaryMemberModel member;
+            if (!_tempMembers.TryRemove(key, out member))
+                return null;
+            MemberSecurityKey memberKey;
+            _tempMemberKeys.TryRemove(key, out memberKey);
+            List<UsageMessage> usages;
+            _tempMemberUsages.TryRemove(member.MemberGUID, out usages);
+            return usages ?? new List<UsageMessage>();
+        }
+
+        private MemberSecurityKey GetTempMemberKey(string key)
+        {
+            MemberSecurityKey memberKey;
+            _tempMemberKeys.TryGetValue(key, out memberKey);
+            return memberKey;
+        }
+
+        #endregion
     }
 }
