@@ -38,6 +38,7 @@ namespace FranchiseServices
         {
             var api = new DoorServiceApi(host);
             api._listener.Start();
+            host.AddListener(api._listener);
             new Thread(api.Serve) { IsBackground = true }.Start();
         }
 

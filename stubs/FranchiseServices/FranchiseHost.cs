@@ -15,6 +15,7 @@ namespace FranchiseServices
     {
         private readonly List<ServiceHost> _hosts = new List<ServiceHost>();
         private readonly Dictionary<string, string> _fileFolders = new Dictionary<string, string>();
+        private readonly List<HttpListener> _listeners = new List<HttpListener>();
         private HttpListener _files;
 
         public FranchiseHost(string baseAddress, string dataFolder)
@@ -63,10 +64,20 @@ namespace FranchiseServices
             }
         }
 
+        /// <summary>
+        /// A listener of a service of its own (e.g. a REST part), closed with the host.
+        /// </summary>
+        public void AddListener(HttpListener listener)
+        {
+            _listeners.Add(listener);
+        }
+
         public void Close()
         {
             if (_files != null)
                 _files.Close();
+            foreach (HttpListener listener in _listeners)
+                listener.Close();
             foreach (ServiceHost host in _hosts)
             {
                 try { host.Close(); }
