@@ -257,11 +257,54 @@ namespace DalvoLia.Club.DoorService.Core
         #endregion
 
         /// <summary>
-        /// Logs what a door's controller reported.
+        /// Keeps what a door's controller reported as that door's row in the local controller
+        /// store, and hands it to the club settings service as the door's ClubsDoor.
         /// </summary>
         public void StoreControllerData(string doorType, int doorId, string controllerType, string controllerId, int clubId, DateTime updateTime)
         {
             Debug("Controller data of door " + doorId + " (" + doorType + ") in club " + clubId + ": type " + controllerType + ", ID " + controllerId + " at " + updateTime.ToString("u"));
+            try
+            {
+                var entities = new DoorControllerEntities(Settings.Default.ControllerConnectionString);
+                DoorController controller = entities.DoorControllers.FirstOrDefault(c => c.ClubsDoorID == doorId);
+                if (controller == null)
+                {
+                    controller = new DoorController { ClubsDoorID = doorId };
+                    entities.DoorControllers.AddObject(controller);
+                }
+                controller.ClubID = clubId;
+                controller.DoorType = doorType;
+                controller.ControllerType = controllerType;
+                controller.ControllerID = controllerId;
+                controller.UpdateTime = updateTime;
+                entities.SaveChanges();
+            }
+            catch (Exception ex)
+            {
+                Debug("ERROR storing controller data locally: " + ex.GetBaseException().Message);
+            }
+
+            var clubsDoor = new Franchise.Service.Model.ClubsDoor
+            {
+                ClubsDoorID = doorId,
+                ClubID = clubId,
+                Name = doorType,
+                ControllerType = controllerType,
+                ControllerID = controllerId,
+                ControllerUpdated = updateTime
+            };
+            ServiceInvoker.UsingFactory<IClubSettings>(broker =>
+            {
+                try
+                {
+                    Result<Franchise.Service.Model.ClubsDoor> result = broker.SaveClubsDoor(clubsDoor);
+                    Debug(result != null && result.Success ? "Saved controller data of door " + doorId : "Could not save controller data of door " + doorId + ": " + (result == null ? "no answer" : result.Message));
+                }
+                catch (Exception ex)
+                {
+                    Debug("ERROR saving controller data of door " + doorId + ": " + ex.GetBaseException().Message);
+                }
+            }, true);
         }
 
         #region Heartbeat
