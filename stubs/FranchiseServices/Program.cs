@@ -37,6 +37,7 @@ namespace FranchiseServices
         {
             var host = new FranchiseHost(baseAddress, dataFolder);
             KeySyncService.Register(host);
+            UpdaterFiles.Register(host);
             host.Open();
             return host;
         }
