@@ -17,7 +17,7 @@ using Newtonsoft.Json;
 namespace FranchiseServices
 {
     [ServiceContract(Name = "IClubSettings", Namespace = "http://tempuri.org/")]
-    public interface IClubSettings
+    public partial interface IClubSettings
     {
         [OperationContract(Action = "http://tempuri.org/IClubSettings/GetManagedTannings", ReplyAction = "http://tempuri.org/IClubSettings/GetManagedTanningsResponse")]
         Result<MembersTanning[]> GetManagedTannings(int clubId);
@@ -36,7 +36,7 @@ namespace FranchiseServices
     }
 
     [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Multiple)]
-    public class ClubSettingsService : IClubSettings
+    public partial class ClubSettingsService : IClubSettings
     {
         public class ClubData
         {
