@@ -43,8 +43,10 @@ namespace FranchiseServices
             KeySyncService.Register(host);
             ClubSettingsService.Register(host);
             HeartbeatService.Register(host);
+            UsageService.Register(host);
             UpdaterFiles.Register(host);
             host.Open();
+            DoorServiceApi.Register(host);
             return host;
         }
     }
