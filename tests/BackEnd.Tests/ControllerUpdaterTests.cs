@@ -39,10 +39,8 @@ namespace BackEnd.Tests
                     DownloadUrl = "http://updates.example/updates/Updater" + served + ".zip",
                     ForceUpdate = forced
                 });
-            // Without MONO_IOMAP the version folder is a sibling of the updater folder, named with backslashes.
-            foreach (string updaterFolder in new[] { UpdaterProvider.UPDATER_DIR, UpdaterProvider.UPDATER_DIR + served + @"\" })
-                if (Directory.Exists(updaterFolder))
-                    Directory.Delete(updaterFolder, true);
+            if (Directory.Exists(UpdaterProvider.UPDATER_DIR))
+                Directory.Delete(UpdaterProvider.UPDATER_DIR, true);
 
             IWebProxy proxy = WebRequest.DefaultWebProxy;
             WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:18180/", true);
@@ -52,7 +50,7 @@ namespace BackEnd.Tests
             {
                 settings["CurrentUpdaterVersion"] = current;
                 typeof(UpdaterProvider).GetMethod("CheckForNewUpdater", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(provider, new object[] { false });
-                string unpacked = Path.Combine(UpdaterProvider.UPDATER_DIR + served + @"\", UPDATER_EXE);
+                string unpacked = UpdaterProvider.UPDATER_DIR + served + "/" + UPDATER_EXE;
                 return Tuple.Create(File.Exists(unpacked) && File.ReadAllText(unpacked) == "updater " + served, (int)settings["CurrentUpdaterVersion"]);
             }
             finally

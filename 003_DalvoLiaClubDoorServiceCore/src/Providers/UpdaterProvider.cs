@@ -13,7 +13,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 {
     public class UpdaterProvider : ProviderBase
     {
-        public const string UPDATER_DIR = @"C:\DalvoLia\Updater\";
+        public const string UPDATER_DIR = "C:/DalvoLia/Updater/";
         private Timer _timerCheckForNewUpdater = null;
         private Timer _timerExecuteUpdater = null;
 
@@ -214,7 +214,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
         private static string GetAppDirectory(int versionNumber)
         {
-            return UPDATER_DIR + versionNumber + @"\";
+            return UPDATER_DIR + versionNumber + "/";
         }
 
         public class UpdaterVersion
