@@ -103,7 +103,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
         private void ExecuteUpdater(bool retry = true)
         {
-            var versionPath = GetAppDirectory(Settings.Default.CurrentUpdaterVersion);
+            var versionPath = Path.GetFullPath(GetAppDirectory(Settings.Default.CurrentUpdaterVersion));
             var updateFileName = versionPath + "DalvoLia.Club.DoorService.Updater.exe";
             if (File.Exists(updateFileName))
             {
