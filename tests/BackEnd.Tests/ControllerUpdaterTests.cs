@@ -1,12 +1,21 @@
 using System;
-using System.IO;
+using System.Collections.Generic;
 using System.Configuration;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using System.Net;
 using System.Reflection;
+using System.Text;
+using System.Threading;
 using System.Xml.Serialization;
 using DalvoLia.Club.DoorService.Core.Providers;
+using DalvoLia.Club.Model;
+using Franchise.Service.Model;
 using FranchiseServices;
 using Ionic.Zip;
+using Mono.Unix.Native;
+using Newtonsoft.Json;
 using Xunit;
 
 namespace BackEnd.Tests
@@ -72,6 +81,72 @@ namespace BackEnd.Tests
         public void SameVersionIsDownloadedOnlyWhenForced(bool forced, bool downloaded)
         {
             Assert.Equal(Tuple.Create(downloaded, 2), CheckForNewUpdater(2, 2, forced));
+        }
+
+        /// <summary>
+        /// The door service in a folder of its own (its App.config on ports 18181 for the franchise
+        /// stand-in, in this process, and 18182), under the service control manager stand-in, with
+        /// the reader stand-in on COM3 answering for reader 0 (front door) only: reader 1 (tanning
+        /// room) is silent.
+        /// </summary>
+        [Fact]
+        public void ControllerAnswersAreStoredLocallyAndSaved()
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            string folder = Path.Combine(Path.GetTempPath(), "ControllerUpdaterTests-" + Guid.NewGuid().ToString("N"));
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.exe")))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            File.WriteAllText(Path.Combine(folder, "DalvoLia.Club.DoorService.exe.config"), File.ReadAllText(Path.Combine(bin, "DoorAccess", "DalvoLia.Club.DoorService.exe.config"))
+                .Replace("127.0.0.1:8090/", "127.0.0.1:18181/").Replace("127.0.0.1:8091/", "127.0.0.1:18182/").Replace("127.0.0.1:8092/", "127.0.0.1:18183/"));
+            Process.Start(new ProcessStartInfo("gcc", "-shared -fPIC -o ptymodem.so " + Path.Combine(bin, "DoorAccess", "ptymodem.c") + " -ldl") { WorkingDirectory = folder, UseShellExecute = false }).WaitForExit();
+
+            FranchiseHost franchise = null;
+            var open = new Thread(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18181/", Path.Combine(folder, "Franchise")));
+            open.Start();
+            open.Join();
+            var output = new StringBuilder();
+            Process reader = Start(folder, "python3", Path.Combine(bin, "DoorAccess", "reader.py") + " COM3 0", output);
+            Process service = null;
+            try
+            {
+                DoorService.Wait(() => File.Exists(Path.Combine(folder, "COM3")), "the reader stand-in's port");
+                service = Start(folder, "mono", "ServiceControlManager.exe DalvoLia.Club.DoorService.exe", output);
+                DoorService.Wait(() => { lock (output) return output.ToString().Contains("Finished Starting the Controller Status provider"); }, "the controller status");
+
+                var saved = JsonConvert.DeserializeObject<Dictionary<int, ClubsDoor>>(File.ReadAllText(Path.Combine(folder, "Franchise", "ClubsDoors.json")));
+                var stored = new DoorControllerEntities("Data Source=" + Path.Combine(folder, "C:/DalvoLia/Data/Controllers.db")).DoorControllers.ToDictionary(c => c.ClubsDoorID);
+                Assert.Equal(new[] { "Front door XL-1500 V2.1 01", "Tanning room Unknown or Disconnected " },
+                    new[] { 101, 102 }.Select(id => saved[id].Name + " " + saved[id].ControllerType + " " + saved[id].ControllerID));
+                Assert.Equal(new[] { "Front door XL-1500 V2.1 01", "Tanning room Unknown or Disconnected " },
+                    new[] { 101, 102 }.Select(id => stored[id].DoorType + " " + stored[id].ControllerType + " " + stored[id].ControllerID));
+            }
+            finally
+            {
+                foreach (Process process in new[] { service, reader }.Where(p => p != null))
+                {
+                    Syscall.kill(process.Id, Signum.SIGTERM);
+                    process.WaitForExit(30000);
+                }
+                franchise.Close();
+                try
+                {
+                    Directory.Delete(folder, true);
+                }
+                catch (IOException)
+                {
+                }
+            }
+        }
+
+        private static Process Start(string folder, string file, string arguments, StringBuilder output)
+        {
+            var start = new ProcessStartInfo(file, arguments) { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true };
+            start.EnvironmentVariables["LD_PRELOAD"] = Path.Combine(folder, "ptymodem.so");
+            Process process = Process.Start(start);
+            process.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
+            process.BeginOutputReadLine();
+            return process;
         }
     }
 }
