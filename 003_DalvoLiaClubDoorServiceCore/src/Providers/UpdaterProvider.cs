@@ -164,6 +164,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
             var xmlReader = XmlReader.Create(@"http://updates.example/updates/UpdaterVersion.xml");
             var xs = new XmlSerializer(typeof(UpdaterVersion));
             UpdaterVersion updateInfo = (UpdaterVersion)xs.Deserialize(xmlReader);
+            xmlReader.Close();
             if ((updateInfo.Number > Settings.Default.CurrentUpdaterVersion || updateInfo.ForceUpdate) | alwaysDownload) //Check if download needs to occur (new or forced update, or download requested)
             {
                 DownloadUpdater(updateInfo);
