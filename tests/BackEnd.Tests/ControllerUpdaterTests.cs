@@ -24,7 +24,6 @@ namespace BackEnd.Tests
     {
         private const string UPDATER_EXE = "DalvoLia.Club.DoorService.Updater.exe";
         private static readonly string Served = Path.Combine(Path.GetTempPath(), "ControllerUpdaterTests-" + Guid.NewGuid().ToString("N"));
-        // One server for all: a new one on the port would be asked over the old one's kept-alive connection.
         private static readonly FranchiseHost Files = UpdaterFiles.Serve("http://*:18180/", Served);
 
         /// <summary>
