@@ -44,6 +44,7 @@ namespace FranchiseServices
             ClubSettingsService.Register(host);
             HeartbeatService.Register(host);
             UsageService.Register(host);
+            UpdaterFiles.Register(host);
             host.Open();
             DoorServiceApi.Register(host);
             return host;

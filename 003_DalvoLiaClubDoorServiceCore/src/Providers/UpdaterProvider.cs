@@ -13,7 +13,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 {
     public class UpdaterProvider : ProviderBase
     {
-        public const string UPDATER_DIR = @"C:\DalvoLia\Updater\";
+        public const string UPDATER_DIR = "C:/DalvoLia/Updater/";
         private Timer _timerCheckForNewUpdater = null;
         private Timer _timerExecuteUpdater = null;
 
@@ -103,7 +103,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
         private void ExecuteUpdater(bool retry = true)
         {
-            var versionPath = GetAppDirectory(Settings.Default.CurrentUpdaterVersion);
+            var versionPath = Path.GetFullPath(GetAppDirectory(Settings.Default.CurrentUpdaterVersion));
             var updateFileName = versionPath + "DalvoLia.Club.DoorService.Updater.exe";
             if (File.Exists(updateFileName))
             {
@@ -164,6 +164,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
             var xmlReader = XmlReader.Create(@"http://updates.example/updates/UpdaterVersion.xml");
             var xs = new XmlSerializer(typeof(UpdaterVersion));
             UpdaterVersion updateInfo = (UpdaterVersion)xs.Deserialize(xmlReader);
+            xmlReader.Close();
             if ((updateInfo.Number > Settings.Default.CurrentUpdaterVersion || updateInfo.ForceUpdate) | alwaysDownload) //Check if download needs to occur (new or forced update, or download requested)
             {
                 DownloadUpdater(updateInfo);
@@ -214,7 +215,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
         private static string GetAppDirectory(int versionNumber)
         {
-            return UPDATER_DIR + versionNumber + @"\";
+            return UPDATER_DIR + versionNumber + "/";
         }
 
         public class UpdaterVersion
