@@ -109,9 +109,9 @@ namespace BackEnd.Tests
             Process service = null;
             try
             {
-                DoorService.Wait(() => File.Exists(Path.Combine(folder, "COM3")), "the reader stand-in's port");
+                DoorAccessService.Wait(() => File.Exists(Path.Combine(folder, "COM3")), "the reader stand-in's port");
                 service = Start(folder, "mono", "ServiceControlManager.exe DalvoLia.Club.DoorService.exe", output);
-                DoorService.Wait(() => { lock (output) return output.ToString().Contains("Finished Starting the Controller Status provider"); }, "the controller status");
+                DoorAccessService.Wait(() => { lock (output) return output.ToString().Contains("Finished Starting the Controller Status provider"); }, "the controller status");
 
                 var saved = JsonConvert.DeserializeObject<Dictionary<int, ClubsDoor>>(File.ReadAllText(Path.Combine(folder, "Franchise", "ClubsDoors.json")));
                 var stored = new DoorControllerEntities("Data Source=" + Path.Combine(folder, "C:/DalvoLia/Data/Controllers.db")).DoorControllers.ToDictionary(c => c.ClubsDoorID);
