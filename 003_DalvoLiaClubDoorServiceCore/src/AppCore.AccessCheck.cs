@@ -81,7 +81,8 @@ namespace DalvoLia.Club.DoorService.Core
                 return "Member not active";
 
             bool isHome = member.HomeClubID == clubId;
-            if (!isHome && (ClubTrusts == null || !ClubTrusts.Any(t => t.TrustedClubID == member.HomeClubID)))
+            bool keyOpensClub = member.DoorAccess != null && member.DoorAccess.Any(a => a.ClubID == clubId);
+            if (!isHome && !keyOpensClub && (ClubTrusts == null || !ClubTrusts.Any(t => t.TrustedClubID == member.HomeClubID)))
                 return "No reciprocal access from club " + member.HomeClubID;
 
             if (tanning)

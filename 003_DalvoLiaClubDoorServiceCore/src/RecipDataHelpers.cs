@@ -23,8 +23,20 @@ namespace DalvoLia.Club.DoorService.Core
 
         public static List<MemberSecurityKey> ConvertIonicRecipFileToKeys(FileInfo file, string logName)
         {
-            // The member key has the record's fields of the same names.
-            List<MemberSecurityKey> keys = ReadRecords<MemberSecurityKey>(file);
+            // Full and partial member records have the same fields; DoorAccess lists club IDs ("1,2").
+            List<MemberSecurityKey> keys = ReadRecords<GetFullMemberSecurityKeys_Result>(file)
+                .Select(r => new MemberSecurityKey
+                {
+                    MemberID = r.MemberID,
+                    MemberGUID = r.MemberGUID,
+                    SecurityKey = r.SecurityKey,
+                    IsActive = r.IsActive,
+                    HomeClubID = r.HomeClubID ?? 0,
+                    IsOneTimeTanningAllowed = r.IsOneTimeTanningAllowed,
+                    LastTanningDate = r.LastTanningDate,
+                    DoorAccess = ClubIDs(r.DoorAccess).Select(id => new DoorClubAccess { ClubID = id }).ToArray()
+                })
+                .ToList();
             LogKeys("member_keys.txt", logName, keys.Select(k => k.SecurityKey + " " + k.MemberID + (k.IsActive ? "" : " inactive")));
             return keys;
         }
@@ -39,11 +51,16 @@ namespace DalvoLia.Club.DoorService.Core
                     MemberGUID = r.MemberGUID,
                     SecurityKey = r.SecurityKey,
                     HomeClubID = r.HomeClubID,
-                    TanningClubs = (r.TanningClubIDs ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(id => int.Parse(id.Trim())).ToList()
+                    TanningClubs = ClubIDs(r.TanningClubIDs).ToList()
                 })
                 .ToList();
             LogKeys("staff_keys.txt", logName, keys.Select(k => k.SecurityKey + " " + k.MemberID));
             return keys;
+        }
+
+        private static IEnumerable<int> ClubIDs(string list)
+        {
+            return (list ?? "").Split(new[] { ',' }, StringSplitOptions.RemoveEmptyEntries).Select(id => int.Parse(id.Trim()));
         }
 
         private static List<T> ReadRecords<T>(FileInfo file)

@@ -4,7 +4,8 @@ namespace DalvoLia.Club.Model
 {
     /// <summary>
     /// A member's key as the door service keeps it: who the member is, the home club, whether the
-    /// member is active, whether a one-time tan is allowed, and when the member last tanned.
+    /// member is active, whether a one-time tan is allowed, when the member last tanned, and the
+    /// other clubs whose doors the key opens.
     /// </summary>
     public class MemberSecurityKey
     {
@@ -15,5 +16,6 @@ namespace DalvoLia.Club.Model
         public int HomeClubID { get; set; }
         public bool IsOneTimeTanningAllowed { get; set; }
         public DateTime? LastTanningDate { get; set; }
+        public DoorClubAccess[] DoorAccess { get; set; }
     }
 }

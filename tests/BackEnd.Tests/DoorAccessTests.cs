@@ -56,7 +56,8 @@ namespace BackEnd.Tests
             SyncFileWriter.Write(Path.Combine(franchise, "KeySync", "Member", ticks + "_full"), new[]
             {
                 Member(501, "K1", 1), Member(502, "K2", 1), Member(503, "K3", 1, oneTimeTan: true), Member(504, "K4", 1, active: false),
-                Member(505, "K5", 2), Member(506, "K6", 3), Member(507, "K7", 1), Member(508, "K8", 1), Member(509, "K9", 1)
+                Member(505, "K5", 2), Member(506, "K6", 3), Member(507, "K7", 1), Member(508, "K8", 1), Member(509, "K9", 1),
+                Member(510, "K10", 3, doorAccess: "4,1")
             });
             SyncFileWriter.Write(Path.Combine(franchise, "KeySync", "Staff", ticks + "_full"), new[]
             {
@@ -191,9 +192,9 @@ namespace BackEnd.Tests
             }
         }
 
-        private static GetFullMemberSecurityKeys_Result Member(int id, string key, int homeClub, bool active = true, bool oneTimeTan = false)
+        private static GetFullMemberSecurityKeys_Result Member(int id, string key, int homeClub, bool active = true, bool oneTimeTan = false, string doorAccess = null)
         {
-            return new GetFullMemberSecurityKeys_Result { MemberID = id, MemberGUID = Guid.NewGuid(), SecurityKey = key, IsActive = active, HomeClubID = homeClub, IsOneTimeTanningAllowed = oneTimeTan };
+            return new GetFullMemberSecurityKeys_Result { MemberID = id, MemberGUID = Guid.NewGuid(), SecurityKey = key, IsActive = active, HomeClubID = homeClub, IsOneTimeTanningAllowed = oneTimeTan, DoorAccess = doorAccess };
         }
 
         private static MemberSchedulingAccessInfo Schedule(DateTime start)
@@ -267,6 +268,7 @@ namespace BackEnd.Tests
                 Tuple.Create((short)0, "K4", "N", "Member not active"),
                 Tuple.Create((short)0, "K5", "O0", "Reciprocal access granted"),
                 Tuple.Create((short)0, "K6", "N", "No reciprocal access from club 3"),
+                Tuple.Create((short)0, "K10", "O0", "Reciprocal access granted"),
                 Tuple.Create((short)0, "K7", "N", "Schedule does not allow access now"),
                 Tuple.Create((short)0, "S1", "O0", "Staff access granted"),
                 Tuple.Create((short)1, "K1", "O12", "Tanning granted: session 3 of 10"),
