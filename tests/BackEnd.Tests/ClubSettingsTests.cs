@@ -40,10 +40,7 @@ namespace BackEnd.Tests
             // makes it the entry assembly whose configuration the settings are read from.
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             string service = Path.Combine(_folder, "Service");
-            Directory.CreateDirectory(service);
-            foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.exe")))
-                File.Copy(file, Path.Combine(service, Path.GetFileName(file)));
-            File.Copy(Path.Combine(bin, "ClubSettingsTests.config"), Path.Combine(service, "DalvoLia.Club.DoorService.exe.config"));
+            DoorServiceStartTests.InstallService(service, File.ReadAllText(Path.Combine(bin, "ClubSettingsTests.config")));
 
             _domain = AppDomain.CreateDomain("ClubSettingsTests", null, new AppDomainSetup { ApplicationBase = service, ConfigurationFile = Path.Combine(service, "DalvoLia.Club.DoorService.exe.config") });
             _core = (CoreRunner)_domain.CreateInstanceAndUnwrap(typeof(CoreRunner).Assembly.FullName, typeof(CoreRunner).FullName);

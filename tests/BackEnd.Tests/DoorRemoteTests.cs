@@ -142,10 +142,7 @@ namespace BackEnd.Tests
             {
                 string bin = AppDomain.CurrentDomain.BaseDirectory;
                 string repo = Path.GetFullPath(Path.Combine(bin, "../../../../.."));
-                Directory.CreateDirectory(_folder);
-                foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.exe")))
-                    File.Copy(file, Path.Combine(_folder, Path.GetFileName(file)));
-                File.Copy(Path.Combine(bin, "DoorRemoteTests.config"), Path.Combine(_folder, "DalvoLia.Club.DoorService.exe.config"));
+                DoorServiceStartTests.InstallService(_folder, File.ReadAllText(Path.Combine(bin, "DoorRemoteTests.config")));
                 ConsoleRun.Shell("gcc", "-shared -fPIC -o \"" + Path.Combine(_folder, "ptymodem.so") + "\" \"" + Path.Combine(repo, "stubs/Reader/ptymodem.c") + "\" -ldl");
 
                 try

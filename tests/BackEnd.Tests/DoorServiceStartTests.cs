@@ -18,6 +18,19 @@ namespace BackEnd.Tests
         private const string DOOR_REMOTE = "http://127.0.0.1:18091/DoorRemote";
 
         /// <summary>
+        /// Installs the built service (the test's binaries) in a folder of its own with config as its
+        /// DalvoLia.Club.DoorService.exe.config.
+        /// </summary>
+        public static void InstallService(string folder, string config)
+        {
+            string bin = AppDomain.CurrentDomain.BaseDirectory;
+            Directory.CreateDirectory(folder);
+            foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.exe")))
+                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
+            File.WriteAllText(Path.Combine(folder, "DalvoLia.Club.DoorService.exe.config"), config);
+        }
+
+        /// <summary>
         /// The service, installed in a folder of its own with DoorServiceStart.config, runs under the
         /// service control manager stand-in, which starts the engine as DoorService.OnStart does
         /// (AppCore.Instance.Start(args)) and stops it on SIGTERM as OnStop does.
@@ -27,10 +40,7 @@ namespace BackEnd.Tests
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             string folder = Path.Combine(Path.GetTempPath(), "DoorServiceStartTests-" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(folder);
-            foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.exe")))
-                File.Copy(file, Path.Combine(folder, Path.GetFileName(file)));
-            File.Copy(Path.Combine(bin, "DoorServiceStart.config"), Path.Combine(folder, "DalvoLia.Club.DoorService.exe.config"));
+            InstallService(folder, File.ReadAllText(Path.Combine(bin, "DoorServiceStart.config")));
 
             var start = new ProcessStartInfo("mono", "ServiceControlManager.exe DalvoLia.Club.DoorService.exe")
             {
