@@ -42,10 +42,7 @@ namespace BackEnd.Tests
         public DoorAccessService()
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory;
-            Directory.CreateDirectory(Folder);
-            foreach (string file in Directory.GetFiles(bin, "*.dll").Concat(Directory.GetFiles(bin, "*.exe")))
-                File.Copy(file, Path.Combine(Folder, Path.GetFileName(file)));
-            File.WriteAllText(Path.Combine(Folder, "DalvoLia.Club.DoorService.exe.config"), File.ReadAllText(Path.Combine(bin, "DoorAccess", "DalvoLia.Club.DoorService.exe.config"))
+            DoorServiceStartTests.InstallService(Folder, File.ReadAllText(Path.Combine(bin, "DoorAccess", "DalvoLia.Club.DoorService.exe.config"))
                 .Replace("127.0.0.1:8090/", "127.0.0.1:18140/").Replace("127.0.0.1:8091/", "127.0.0.1:18141/").Replace("127.0.0.1:8092/", "127.0.0.1:18142/"));
             Run("gcc", "-shared -fPIC -o " + Path.Combine(Folder, "ptymodem.so") + " " + Path.Combine(bin, "DoorAccess", "ptymodem.c") + " -ldl");
 
@@ -107,11 +104,20 @@ namespace BackEnd.Tests
             _franchise = franchiseHost;
             _console = console;
 
-            _reader = Start("python3", "-u " + Path.Combine(bin, "DoorAccess", "reader.py") + " COM3 0 1", _readerOutput, true);
-            Wait(() => File.Exists(Path.Combine(Folder, "COM3")), "the reader stand-in's port");
-            _service = Start("mono", "ServiceControlManager.exe DalvoLia.Club.DoorService.exe", _serviceOutput, false);
-            Wait(() => Has(_serviceOutput, "The door service is running") && Has(_serviceOutput, "member keys"), "the service to run with its keys");
-            Door().RegisterWithDoorService("127.0.0.1");
+            try
+            {
+                _reader = Start("python3", "-u " + Path.Combine(bin, "DoorAccess", "reader.py") + " COM3 0 1", _readerOutput, true);
+                Wait(() => File.Exists(Path.Combine(Folder, "COM3")), "the reader stand-in's port");
+                _service = Start("mono", "ServiceControlManager.exe DalvoLia.Club.DoorService.exe", _serviceOutput, false);
+                Wait(() => Has(_serviceOutput, "The door service is running") && Has(_serviceOutput, "main cache: 1 staff keys and 10 member keys"), "the service to run with its keys");
+                Door().RegisterWithDoorService("127.0.0.1");
+            }
+            catch (Exception)
+            {
+                // xunit does not dispose a fixture whose constructor threw: stop what was started.
+                Dispose();
+                throw;
+            }
         }
 
         public IDoorRemote Door()
@@ -139,10 +145,16 @@ namespace BackEnd.Tests
 
         public void Dispose()
         {
-            Syscall.kill(_service.Id, Signum.SIGTERM);
-            _service.WaitForExit(30000);
-            Syscall.kill(_reader.Id, Signum.SIGTERM);
-            _reader.WaitForExit(5000);
+            if (_service != null)
+            {
+                Syscall.kill(_service.Id, Signum.SIGTERM);
+                _service.WaitForExit(30000);
+            }
+            if (_reader != null)
+            {
+                Syscall.kill(_reader.Id, Signum.SIGTERM);
+                _reader.WaitForExit(5000);
+            }
             _console.Close();
             _franchise.Close();
             try
