@@ -228,7 +228,7 @@ namespace Choice
             // the same test used below to pick the path.
             if ((File.Exists(@"C:\Program Files\Apex Checkin\checkin1.exe")) || (File.Exists(@"C:\Windows\SysWOW64\cmd.exe") && File.Exists(@"C:\Program Files (x86)\Apex Checkin\checkin1.exe")))
             {
-                if (File.Exists(@"C:\Windows\SysWOW64\cmd.exe"))
+                if (File.Exists(@"C:\Windows\SysWOW64\cmd.exe") && File.Exists(@"C:\Program Files (x86)\Apex Checkin\checkin1.exe"))
                 {
                     // The working directory is switched to the check-in folder so the started
                     // process inherits it. It is restored only when Start succeeds; after a

@@ -8,13 +8,24 @@ namespace BackEnd.Tests
     {
         static readonly string Choice = ConsoleRun.Program("001_Choice", "Choice.exe");
 
-        [Fact]
-        public void YesStopsCheckInRunsQuickPortsAndRestartsCheckIn()
+        /// <summary>
+        /// With installedOn64Bit, the machine has the 64-bit marker and check-in stands only in the
+        /// plain Program Files folder, from where its restart is attempted.
+        /// </summary>
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public void YesStopsCheckInRunsQuickPortsAndRestartsCheckIn(bool installedOn64Bit)
         {
             using (var run = new ConsoleRun())
             {
                 string marker = Path.Combine(run.Folder, "quickports-ran");
                 run.Place(@"C:\DalvoLia\DalvoLiaInstaller\Application\QuickPorts.exe", "#!/bin/sh\ntouch '" + marker + "'\n", true);
+                if (installedOn64Bit)
+                {
+                    run.Place(@"C:\Windows\SysWOW64\cmd.exe", "");
+                    run.Place(@"C:\Program Files\Apex Checkin\checkin1.exe", "");
+                }
                 File.Copy("/bin/sleep", Path.Combine(run.Folder, "checkin"));
                 Process checkin = Process.Start(new ProcessStartInfo(Path.Combine(run.Folder, "checkin"), "120") { UseShellExecute = false });
 
