@@ -18,6 +18,7 @@ namespace DalvoLia.Club.DoorService
 		private static void doorService_Restart(object sender, EventArgs e)
 		{
 			DoorService doorService = new DoorService();
+			Program._doorService.Restart -= new EventHandler(Program.doorService_Restart);
 			// Re-subscribe so the new instance can restart again too.
 			doorService.Restart += new EventHandler(Program.doorService_Restart);
 			ServiceBase.Run(new ServiceBase[]
