@@ -85,15 +85,18 @@ namespace BackEnd.Tests
         /// <summary>
         /// The door service in a folder of its own (its App.config on ports 18181 for the franchise
         /// stand-in, in this process, and 18182), under the service control manager stand-in, with
-        /// the reader stand-in on COM3 answering for reader 0 (front door) only: reader 1 (tanning
-        /// room) is silent.
+        /// the reader stand-in on COM3 answering for reader 0 (front door) only: the tanning room's
+        /// reader is silent. With the tanning room on reader 2, reader 1 is polled for no door.
         /// </summary>
-        [Fact]
-        public void ControllerAnswersAreStoredLocallyAndSaved()
+        [Theory]
+        [InlineData(1)]
+        [InlineData(2)]
+        public void ControllerAnswersAreStoredLocallyAndSaved(int tanningReader)
         {
             string bin = AppDomain.CurrentDomain.BaseDirectory;
             string folder = Path.Combine(Path.GetTempPath(), "ControllerUpdaterTests-" + Guid.NewGuid().ToString("N"));
             DoorServiceStartTests.InstallService(folder, File.ReadAllText(Path.Combine(bin, "DoorAccess", "DalvoLia.Club.DoorService.exe.config"))
+                .Replace("<ReaderIndex>1</ReaderIndex>", "<ReaderIndex>" + tanningReader + "</ReaderIndex>")
                 .Replace("127.0.0.1:8090/", "127.0.0.1:18181/").Replace("127.0.0.1:8091/", "127.0.0.1:18182/").Replace("127.0.0.1:8092/", "127.0.0.1:18183/"));
             Process.Start(new ProcessStartInfo("gcc", "-shared -fPIC -o ptymodem.so " + Path.Combine(bin, "DoorAccess", "ptymodem.c") + " -ldl") { WorkingDirectory = folder, UseShellExecute = false }).WaitForExit();
 

@@ -150,6 +150,11 @@ namespace DalvoLia.Club.DoorService.Core.Providers
         {
             Log("Identifying controller configuration");
             OpenPort();
+            if (!_serialPort.IsOpen)
+            {
+                Log("Serial port is not open, controller configuration not read");
+                return;
+            }
             string portName = _serialPort.PortName;
 
             short maxReader = (short)_readerMaxValue;
@@ -230,15 +235,17 @@ namespace DalvoLia.Club.DoorService.Core.Providers
                 // configured port number. A port name without a number after "COM" throws here.
                 var COMPort = (int)Convert.ToInt16(_serialPort.PortName.Substring(3));
 
+                bool doorFound = false;
                 foreach (DoorModel door in configuredDoors)
                 {
                     // When no configured door matches this port and index, doorIDmsg and
                     // doorTypeMsg keep the values from an earlier index, or their initial values
-                    // on the first pass.
+                    // on the first pass, and nothing is stored for the index.
                     if( door.COMPort == COMPort && door.ReaderIndex ==i)
                     { 
                         doorIDmsg = door.ClubsDoorID;
                         doorTypeMsg = door.Name;
+                        doorFound = true;
                     }
                 }
 
@@ -263,8 +270,10 @@ namespace DalvoLia.Club.DoorService.Core.Providers
                 
 
                 Log("-----------------------------------------------------");
-                // Called once per polled index, including indexes that gave no reply.
-                AppCore.Instance.StoreControllerData(doorTypeMsg,doorIDmsg,controllerTypeMsg,controllerIDmsg,clubIDmsg,updateTime);
+                // Called once per polled index that a configured door uses, including indexes that
+                // gave no reply.
+                if (doorFound)
+                    AppCore.Instance.StoreControllerData(doorTypeMsg,doorIDmsg,controllerTypeMsg,controllerIDmsg,clubIDmsg,updateTime);
             }
         }
 
