@@ -34,6 +34,8 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 		private bool _processingFiles = false;
 		private List<FailedSyncFile> _failedSyncFiles;
 		private List<string> filesProcessed = new List<string>();
+		private int _processingCount = 0;
+		private readonly object _processingLock = new object();
 		#endregion
 
 
@@ -531,7 +533,11 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 		{
 			WriteLine("Start processing " + type + " sync files in parallel...");
 
-			_processingFiles = true;
+			lock (_processingLock)
+			{
+				_processingCount++;
+				_processingFiles = true;
+			}
 
 			#region Declarations
 
@@ -591,7 +597,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 						{
 							cache.CreateTempCache(updatedStaff);
 							orderedFiles.Remove(fullSync);
-							filesProcessed.Add(fullSync.Name);
+							lock (filesProcessed) filesProcessed.Add(fullSync.Name);
 							successful = true;
 						}
 
@@ -628,7 +634,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 								{
 									var keys = RecipDataHelpers.ConvertIonicRecipFileToKeys(recip, logDate);
 									memberDict.TryAdd(recip.Name, keys);
-									filesProcessed.Add(recip.Name);
+									lock (filesProcessed) filesProcessed.Add(recip.Name);
 								}
 								catch (Exception ex)
 								{
@@ -640,7 +646,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 								{
 									var keys = RecipDataHelpers.ConvertStaffKeyFileToKeys(recip, logDate);
 									staffDict.TryAdd(recip.Name, keys);
-									filesProcessed.Add(recip.Name);
+									lock (filesProcessed) filesProcessed.Add(recip.Name);
 								}
 								catch (Exception ex)
 								{
@@ -725,7 +731,11 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
 				GC.Collect();
 
-				_processingFiles = false;
+				lock (_processingLock)
+				{
+					if (--_processingCount == 0)
+						_processingFiles = false;
+				}
 			}
 
 		}
@@ -734,8 +744,11 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 		{
 			try
 			{
-				if (this.filesProcessed.Any(file => file.Equals(fileName)))
-					return true;
+				lock (filesProcessed)
+				{
+					if (this.filesProcessed.Any(file => file.Equals(fileName)))
+						return true;
+				}
 
 				return false;
 			}
