@@ -285,6 +285,9 @@ namespace BackEnd.Tests
         [Fact]
         public void EnumDescriptionFallsBackToTheAttributeThenTheName()
         {
+            // Before a culture is chosen, the current UI culture's texts are looked up.
+            Resources.Culture = null;
+            Assert.Equal("Archived", MemberStatuses.Archived.GetDescription());
             CultureHelper.Instance.Culture = CultureInfo.InvariantCulture;
             // Screens read their texts before anything asks for a description; no text is shipped.
             Assert.Null(Resources.ViewTitle_ConvertToMember);

@@ -74,7 +74,7 @@ namespace Infrastructure.Extensions
         {
             // This never creates a set for the culture, so it is null if none is loaded or found
             // for it.
-            ResourceSet resourceSet = Resources.ResourceManager.GetResourceSet(Resources.Culture, false, true);
+            ResourceSet resourceSet = Resources.ResourceManager.GetResourceSet(Resources.Culture ?? CultureInfo.CurrentUICulture, false, true);
 
             Type type = en.GetType();
             MemberInfo[] memInfo = type.GetMember(en.ToString());
@@ -83,7 +83,7 @@ namespace Infrastructure.Extensions
                 object[] attrs = memInfo[0].GetCustomAttributes(typeof(DescriptionAttribute), false);
                 if (attrs != null && attrs.Length > 0)
                 {
-                    var des = resourceSet.GetString(((DescriptionAttribute)attrs[0]).Description);
+                    var des = resourceSet != null ? resourceSet.GetString(((DescriptionAttribute)attrs[0]).Description) : null;
                     return !String.IsNullOrEmpty(des) ? des : ((DescriptionAttribute)attrs[0]).Description;
                 }
             }
