@@ -60,26 +60,37 @@ namespace Infrastructure
 
 
 
+        static LocalizableViewModelBase()
+        {
+            // The static event is subscribed once for the type, so one unobserved task exception
+            // writes one crash entry.
+            TaskScheduler.UnobservedTaskException += TaskScheduler_UnobservedTaskException;
+        }
+
         /// <summary>
         /// Default Constructor
         /// </summary>
         public LocalizableViewModelBase()
         {
-            // Every instance subscribes to this static event, so one unobserved task exception
-            // writes one crash entry per live view-model instance.
-            TaskScheduler.UnobservedTaskException += TaskScheduler_UnobservedTaskException;
+            // The singleton handlers hold this instance only weakly, so they do not keep it alive.
+            var weakThis = new WeakReference(this);
 
             // Re-raising LocalizedText makes bindings to the shared static Resources re-read their
             // strings in the new UI culture.
-            CultureHelper.Instance.CultureChanged += (s, e) => this.RaisePropertyChanged(() => LocalizedText);
+            CultureHelper.Instance.CultureChanged += (s, e) =>
+            {
+                var vm = weakThis.Target as LocalizableViewModelBase;
+                if (vm != null) vm.RaisePropertyChanged("LocalizedText");
+            };
             // Only the LightVersion change is forwarded. NotLightVersion is raised with it because
             // it is derived from LightVersion.
             CultureHelper.Instance.PropertyChanged += (s, e) =>
             {
-                if (e.PropertyName == "LightVersion")
+                var vm = weakThis.Target as LocalizableViewModelBase;
+                if (vm != null && e.PropertyName == "LightVersion")
                 {
-                    this.RaisePropertyChanged(() => LightVersion);
-                    this.RaisePropertyChanged(() => NotLightVersion);
+                    vm.RaisePropertyChanged("LightVersion");
+                    vm.RaisePropertyChanged("NotLightVersion");
                 }
             };
             // Hook into Entity dirty checking
@@ -99,12 +110,12 @@ namespace Infrastructure
         }
 
 
-        void TaskScheduler_UnobservedTaskException(object sender, UnobservedTaskExceptionEventArgs e)
+        static void TaskScheduler_UnobservedTaskException(object sender, UnobservedTaskExceptionEventArgs e)
         {
             // Marking the exception observed stops it being rethrown when the task is finalized,
             // which on .NET 4.0 would end the process.
             e.SetObserved();
-            LogCache.Instance.LogCrash(e.Exception.Message, this.GetType(), e.Exception);
+            LogCache.Instance.LogCrash(e.Exception.Message, typeof(LocalizableViewModelBase), e.Exception);
         }
 
         /// <summary>
