@@ -30,7 +30,9 @@ namespace Infrastructure
             }
 
             // Setup the TaskFactory
-            _taskFactory = new TaskFactory(TaskScheduler.FromCurrentSynchronizationContext());
+            _taskFactory = SynchronizationContext.Current != null
+                ? new TaskFactory(TaskScheduler.FromCurrentSynchronizationContext())
+                : new TaskFactory(TaskScheduler.Default);
         }
 
         /// <summary>
