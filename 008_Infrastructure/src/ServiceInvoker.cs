@@ -20,11 +20,13 @@ namespace Infrastructure
         /// this class.
         /// </summary>
         private static Dictionary<Guid, int>  _retryCounter = null;
+        private static readonly object _retryLock = new object();
         private static Dictionary<Guid, int> RetryCounter
         {
             get
             {
-                return _retryCounter ?? (_retryCounter = new Dictionary<Guid, int>());
+                lock (_retryLock)
+                    return _retryCounter ?? (_retryCounter = new Dictionary<Guid, int>());
             }
         }
 
@@ -35,7 +37,8 @@ namespace Infrastructure
         {
             // The counter is between 1 and 3 when this is shown, so the first failure reads "Retry
             // 1 of 3".
-            return "Connection Failed, Retry " + RetryCounter[caller] + " of 3";
+            lock (_retryLock)
+                return "Connection Failed, Retry " + RetryCounter[caller] + " of 3";
         }
         
         public static void ShowRetry(Guid caller, string message)
@@ -175,11 +178,14 @@ namespace Infrastructure
             where TService : class
         {
             // Each call starts counting from zero, even when the same guid was used before.
-            if (RetryCounter.ContainsKey(caller))
-                RetryCounter[caller] = 0;
+            lock (_retryLock)
+            {
+                if (RetryCounter.ContainsKey(caller))
+                    RetryCounter[caller] = 0;
 
-            else
-                RetryCounter.Add(caller, 0);
+                else
+                    RetryCounter.Add(caller, 0);
+            }
 
             var endpointName = FindEndpointName<TService>();
 
@@ -236,7 +242,10 @@ namespace Infrastructure
                     action.Invoke(service);
                     // A retry notice exists only after an earlier failure, so it is hidden only
                     // then.
-                    if (RetryCounter[caller] > 0)
+                    bool retried;
+                    lock (_retryLock)
+                        retried = RetryCounter[caller] > 0;
+                    if (retried)
                         HideRetry(caller);
                 }
                 catch (Exception ex)
@@ -247,7 +256,8 @@ namespace Infrastructure
                     {
                         // Raising the count to three or more skips the retries below and goes
                         // straight to the failure report.
-                        RetryCounter[caller] += 3;
+                        lock (_retryLock)
+                            RetryCounter[caller] += 3;
                         GlobalLoginCache.Instance.Logout(true, false);
                     }
                     #endregion
@@ -255,14 +265,21 @@ namespace Infrastructure
 
                     // With the count starting at zero, the call runs at most four times: once,
                     // then three retries ten seconds apart.
-                    if (RetryCounter[caller] < 3)
+                    bool retry;
+                    lock (_retryLock)
                     {
-                        RetryCounter[caller]++;
+                        retry = RetryCounter[caller] < 3;
+                        if (retry)
+                            RetryCounter[caller]++;
+                    }
+                    if (retry)
+                    {
                         ShowRetry(caller, RetryMessage(caller));
                         System.Threading.Thread.Sleep(TimeSpan.FromSeconds(10));
-                        // The same channel is reused. The nested call closes it in its own
-                        // finally, so this frame's close finds it closed and returns.
-                        InvokeAction(service, action, caller);
+                        // A new channel is created for the retry. The nested call closes it in its
+                        // own finally, and this frame closes or aborts the old one.
+                        var retryService = new ChannelFactory<TService>(FindEndpointName<TService>()).CreateChannel();
+                        InvokeAction(retryService, action, caller);
                     }
                     else
                     {
