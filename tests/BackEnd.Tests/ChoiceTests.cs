@@ -6,7 +6,7 @@ namespace BackEnd.Tests
 {
     public class ChoiceTests
     {
-        static readonly string Choice = ConsoleRun.Program("001_Choice", "Choice.exe");
+        static readonly string Choice = ConsoleRun.Program("Choice", "Choice.exe");
 
         /// <summary>
         /// With installedOn64Bit, the machine has the 64-bit marker and check-in stands only in the

@@ -5,7 +5,7 @@ namespace BackEnd.Tests
 {
     public class InstallerTests
     {
-        static readonly string Installer = ConsoleRun.Program("006_Installer", "Installer.exe");
+        static readonly string Installer = ConsoleRun.Program("Installer", "Installer.exe");
 
         [Fact]
         public void WrongCodePassedIsRefused()

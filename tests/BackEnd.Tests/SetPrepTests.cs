@@ -5,7 +5,7 @@ namespace BackEnd.Tests
 {
     public class SetPrepTests
     {
-        static readonly string SetPrep = ConsoleRun.Program("009_setPrep", "setPrep.exe");
+        static readonly string SetPrep = ConsoleRun.Program("setPrep", "setPrep.exe");
         const string Policies = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Policies\System";
         const string Uninstall = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall\";
 
