@@ -49,6 +49,9 @@ namespace ServiceControlManager
 
             runner.StopAll();
             Console.WriteLine("ServiceControlManager: stopped");
+            // After Main had returned, Mono was seen to keep the process waiting on its threads once
+            // the engine had stopped; the process of a stopped service ends here.
+            Environment.Exit(0);
             return 0;
         }
     }
