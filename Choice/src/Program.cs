@@ -167,12 +167,12 @@ namespace Choice
                 }
                 Console.WriteLine("Attempting to launch Stav8.4...");
                 Thread.Sleep(1000);
-                Process installStav = new Process();
-                installStav.StartInfo.FileName = stav;
-                installStav.StartInfo.UseShellExecute = false;
-                installStav.StartInfo.RedirectStandardOutput = false;
-                installStav.Start();
-                installStav.WaitForExit();
+                Process stavProcess = new Process();
+                stavProcess.StartInfo.FileName = stav;
+                stavProcess.StartInfo.UseShellExecute = false;
+                stavProcess.StartInfo.RedirectStandardOutput = false;
+                stavProcess.Start();
+                stavProcess.WaitForExit();
             }
             else
             {

@@ -926,9 +926,9 @@ namespace Franchise.Service.Model
             {
                 ChangeTracker.State = ObjectState.Modified;    
             }
-            if (em != null)
+            if (_propertyChangedHandlers != null)
             {
-                em(this, new PropertyChangedEventArgs(propertyName));
+                _propertyChangedHandlers(this, new PropertyChangedEventArgs(propertyName));
             }
         }
 
@@ -936,9 +936,9 @@ namespace Franchise.Service.Model
         {
             // Unlike OnPropertyChanged, this leaves the tracker state alone. A navigation change
             // is announced to listeners but does not mark the record Modified.
-            if (em != null)
+            if (_propertyChangedHandlers != null)
             {
-                em(this, new PropertyChangedEventArgs(propertyName));
+                _propertyChangedHandlers(this, new PropertyChangedEventArgs(propertyName));
             }
         }
     
@@ -952,11 +952,11 @@ namespace Franchise.Service.Model
         {
             add
             {
-                em += value;
+                _propertyChangedHandlers += value;
             }
             remove
             {
-                em -= value;
+                _propertyChangedHandlers -= value;
             }
         }
         /// <summary>
@@ -1038,8 +1038,8 @@ namespace Franchise.Service.Model
         /// </summary>
         protected bool IsDeserializing
         {
-            get { return en; }
-            private set { en = value; }
+            get { return _isDeserializing; }
+            private set { _isDeserializing = value; }
         }
 
         [OnDeserializing]

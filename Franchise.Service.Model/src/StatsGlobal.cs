@@ -1114,7 +1114,7 @@ namespace Franchise.Service.Model
         /// null, is never written by the serializer, and is null again after deserialization, so
         /// any raise of the event has to allow for no subscribers.
         /// </summary>
-        private PropertyChangedEventHandler em;
+        private PropertyChangedEventHandler _propertyChangedHandlers;
 
         /// <summary>
         /// An ObjectChangeTracker.
@@ -1132,6 +1132,6 @@ namespace Franchise.Service.Model
         /// <summary>
         /// Backs IsDeserializing.
         /// </summary>
-        private bool en;
+        private bool _isDeserializing;
     }
 }

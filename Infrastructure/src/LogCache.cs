@@ -57,9 +57,9 @@ namespace Infrastructure
 
                 // DirectoryInfo.Create is a no-op for an existing folder, so the Exists check only
                 // skips that call.
-                var file = new DirectoryInfo(errPath);
-                if (!file.Exists)
-                    file.Create();
+                var errorDirectory = new DirectoryInfo(errPath);
+                if (!errorDirectory.Exists)
+                    errorDirectory.Create();
 
                 // AppendAllText creates the file when it is missing, so entries accumulate across
                 // sessions and runs.

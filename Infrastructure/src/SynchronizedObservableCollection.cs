@@ -15,31 +15,31 @@ namespace Infrastructure
 
         protected override void OnCollectionChanged(NotifyCollectionChangedEventArgs e)
         {
-            NotifyCollectionChangedEventHandler ncceh = CollectionChanged;
+            NotifyCollectionChangedEventHandler handlers = CollectionChanged;
 
-            if (ncceh != null)
+            if (handlers != null)
             {
                 // This takes the dispatcher of the first handler whose target is a
                 // DispatcherObject. Handlers with other targets give none.
-                Dispatcher dispatcherObject =
-                    ncceh.GetInvocationList()
+                Dispatcher dispatcher =
+                    handlers.GetInvocationList()
                         .Cast<NotifyCollectionChangedEventHandler>()
                         .Select(nh => new {Handlr = nh, dpo = nh.Target as DispatcherObject})
                         .Where(c => c.dpo != null)
                         .Select(c => c.dpo.Dispatcher)
                         .FirstOrDefault();
 
-                if (dispatcherObject != null && !dispatcherObject.CheckAccess())
+                if (dispatcher != null && !dispatcher.CheckAccess())
                 {
                     // From another thread, the notification is marshalled synchronously and
                     // re-enters this method on the dispatcher thread, where CheckAccess passes.
-                    dispatcherObject.Invoke(DispatcherPriority.DataBind, 
+                    dispatcher.Invoke(DispatcherPriority.DataBind, 
                         (Action)(() => OnCollectionChanged(e)));
                 }
                 else
                 {
                     // With no dispatcher-bound handler, every handler runs on the raising thread.
-                    Delegate[] delegates = ncceh.GetInvocationList();
+                    Delegate[] delegates = handlers.GetInvocationList();
 
                     foreach (NotifyCollectionChangedEventHandler nh in delegates)
                         nh.Invoke(this, e);

@@ -82,7 +82,7 @@ namespace Installer
 
                 System.Threading.Thread.Sleep(1000);
 
-                string final = null;
+                string agentName = null;
 
                 if (File.Exists(@"C:\DalvoLia\DalvoLiaInstaller\kaseya_info.txt"))
                 {
@@ -90,11 +90,11 @@ namespace Installer
                     using (StreamReader reader = File.OpenText(@"C:\DalvoLia\DalvoLiaInstaller\kaseya_info.txt"))
                     {
                         string line;
-                        // Only the last line of the file is kept. An empty file leaves final null,
+                        // Only the last line of the file is kept. An empty file leaves agentName null,
                         // so no /m= prefix is added.
                         while ((line = reader.ReadLine()) != null)
                         {
-                            final = line;
+                            agentName = line;
                         }
                     }
                 }
@@ -110,9 +110,9 @@ namespace Installer
                 kase.StartInfo.FileName = @"C:\DalvoLia\DalvoLiaInstaller\Application\KcsSetup.exe";
                 kase.StartInfo.Arguments = setupArgs;
 
-                if (final != null)
+                if (agentName != null)
                 {
-                    kase.StartInfo.Arguments = "/m=" + final + " " + setupArgs;
+                    kase.StartInfo.Arguments = "/m=" + agentName + " " + setupArgs;
                 }
 
                 Console.WriteLine("Launching Kaseya Setup...");

@@ -53,7 +53,7 @@ namespace setPrep
             }
             string regKey = @"SOFTWARE\Microsoft\Windows\CurrentVersion\Uninstall";
 
-            ArrayList publishers = new ArrayList();
+            ArrayList displayNames = new ArrayList();
 
             RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey(regKey);
             foreach (string subkeyName in key.GetSubKeyNames())
@@ -61,15 +61,15 @@ namespace setPrep
                 RegistryKey subkey = key.OpenSubKey(subkeyName);
                 // Entries with no DisplayName add null, so the list holds one slot per subkey
                 // whether or not it has a name.
-                publishers.Add(subkey.GetValue("DisplayName"));
+                displayNames.Add(subkey.GetValue("DisplayName"));
             }
 
-            for (int c = 0; c < publishers.Count; c++)
+            for (int c = 0; c < displayNames.Count; c++)
             {
-                Object publisher = publishers[c];
+                Object value = displayNames[c];
                 // The custom provider is passed through, but whether its GetFormat runs depends on
                 // the runtime type of the value.
-                string displayName = System.Convert.ToString(publisher, (System.IFormatProvider)dp);
+                string displayName = System.Convert.ToString(value, (System.IFormatProvider)dp);
                 Console.Write(".");
                 try
                 {
@@ -308,16 +308,16 @@ namespace setPrep
             Console.WriteLine("procedure by pressing 'F' or 'P' :");
             // ReadLine runs through an asynchronous delegate so the wait can time out.
             // Console.ReadLine has no timeout of its own.
-            ReadLineDelegate reloader = Console.ReadLine;
-            IAsyncResult reload = reloader.BeginInvoke(null, null);
+            ReadLineDelegate readLine = Console.ReadLine;
+            IAsyncResult pendingRead = readLine.BeginInvoke(null, null);
             // This waits at most 10 seconds. If nothing is entered, IsCompleted stays false and
             // the default below applies.
-            reload.AsyncWaitHandle.WaitOne(10000);
-            if (reload.IsCompleted)
+            pendingRead.AsyncWaitHandle.WaitOne(10000);
+            if (pendingRead.IsCompleted)
             {
                 try
                 {
-                    string text = reloader.EndInvoke(reload);
+                    string text = readLine.EndInvoke(pendingRead);
                     // The input must be exactly one letter in either case. Extra characters or
                     // spaces fall through to the default.
                     if ((text == "f") || (text == "F"))

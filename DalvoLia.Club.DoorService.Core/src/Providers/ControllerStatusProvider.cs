@@ -168,13 +168,13 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
                 //request the Controller Firmware Version
 
-                var v = new Byte[] { bReader };
-                var v1 = new Byte[] { STX };
-                var v2 = Encoding.ASCII.GetBytes("V");
-                var v3 = new Byte[] { ETX };
+                var address = new Byte[] { bReader };
+                var start = new Byte[] { STX };
+                var command = Encoding.ASCII.GetBytes("V");
+                var end = new Byte[] { ETX };
                 // The request frame is address, STX, command letter, ETX. For index 2 asking for
                 // "V" that is 0x82 0x02 0x56 0x03.
-                var msgbytes = v.Concat(v1).Concat(v2).Concat(v3).ToArray();
+                var msgbytes = address.Concat(start).Concat(command).Concat(end).ToArray();
                 try
                 {
                     _serialPort.Write(msgbytes, 0, msgbytes.Length);
@@ -202,11 +202,11 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
                     // request the Controller ID.  This is actuallyt the controller Address, set on DIP switches for XL-1500 series controller
 
-                v = new Byte[] { bReader };
-                v1 = new Byte[] { STX };
-                v2 = Encoding.ASCII.GetBytes("D");
-                v3 = new Byte[] { ETX };
-                msgbytes = v.Concat(v1).Concat(v2).Concat(v3).ToArray();
+                address = new Byte[] { bReader };
+                start = new Byte[] { STX };
+                command = Encoding.ASCII.GetBytes("D");
+                end = new Byte[] { ETX };
+                msgbytes = address.Concat(start).Concat(command).Concat(end).ToArray();
                 try
                 {
                     _serialPort.Write(msgbytes, 0, msgbytes.Length);

@@ -460,9 +460,9 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 
 				if (isFull)
 				{
-					DirectoryInfo memberOldDir = new DirectoryInfo(moveToDir);
-					FileInfo[] memberOldFiles = memberOldDir.GetFiles();
-					foreach (FileInfo oldFile in memberOldFiles.OrderBy(f => f.Name))
+					DirectoryInfo oldDir = new DirectoryInfo(moveToDir);
+					FileInfo[] oldFiles = oldDir.GetFiles();
+					foreach (FileInfo oldFile in oldFiles.OrderBy(f => f.Name))
 					{
 						try
 						{
@@ -591,11 +591,11 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 					{
 						WriteLine("Saving FULL file data and creating " + type + " key cache instance");
 						_processingFiles = true;
-						var updatedStaff = cache.ProcessRecipFile(fullSync);
+						var fullFileKeys = cache.ProcessRecipFile(fullSync);
 
-						if (updatedStaff != null)
+						if (fullFileKeys != null)
 						{
-							cache.CreateTempCache(updatedStaff);
+							cache.CreateTempCache(fullFileKeys);
 							orderedFiles.Remove(fullSync);
 							lock (filesProcessed) filesProcessed.Add(fullSync.Name);
 							successful = true;

@@ -197,14 +197,14 @@ namespace DalvoLia.Club.DoorService.Core.Providers
             {
                 int interval = e.Interval.HasValue ? e.Interval.Value : 1;
 
-                bool storeTempMemUsRez = false;
+                bool saved = false;
                 if (e.IsSuccesful)
                 {
-                    storeTempMemUsRez = MemberSecurityKeyCache.Instance.SaveTempMemberUsage(memberGUID, e.IsSuccesful, e.Door, interval, e.UsageMessage);
+                    saved = MemberSecurityKeyCache.Instance.SaveTempMemberUsage(memberGUID, e.IsSuccesful, e.Door, interval, e.UsageMessage);
                 }
                 else
                 {
-                    storeTempMemUsRez = MemberSecurityKeyCache.Instance.SaveTempMemberUsage(memberGUID, e.IsSuccesful, e.Door, 0, e.UsageMessage);
+                    saved = MemberSecurityKeyCache.Instance.SaveTempMemberUsage(memberGUID, e.IsSuccesful, e.Door, 0, e.UsageMessage);
                 }
 
                 return true;

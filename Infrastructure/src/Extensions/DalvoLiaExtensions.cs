@@ -96,17 +96,17 @@ namespace Infrastructure.Extensions
 
             // The flag is true only while no lowercase letter has been seen, so an already
             // upper-case string is returned as is.
-            bool hasLower = true;
+            bool noLower = true;
             for (var i = 0; i < input.Length; i++)
             {
                 if (Char.IsLower(input[i]))
                 {
-                    hasLower = false;
+                    noLower = false;
                     break;
                 }
             }
 
-            if (hasLower) return input;
+            if (noLower) return input;
 
             TextInfo textInfo = CultureInfo.CurrentCulture.TextInfo;
 

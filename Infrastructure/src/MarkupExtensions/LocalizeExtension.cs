@@ -84,34 +84,34 @@ namespace Infrastructure.MarkupExtensions
 
         public static class Translator
         {
-            static EventHandler eh;
+            static EventHandler cultureChanged;
             internal static event EventHandler CultureChanged
             {
                 // This is a lock-free add: it retries the CompareExchange until no other thread
                 // has swapped the delegate in between.
                 add
                 {
-                    EventHandler handler2;
-                    EventHandler comparand = eh;
+                    EventHandler current;
+                    EventHandler comparand = cultureChanged;
                     do
                     {
-                        handler2 = comparand;
-                        EventHandler handler3 = (EventHandler)Delegate.Combine(handler2, value);
-                        comparand = System.Threading.Interlocked.CompareExchange<EventHandler>(ref eh, handler3, handler2);
+                        current = comparand;
+                        EventHandler updated = (EventHandler)Delegate.Combine(current, value);
+                        comparand = System.Threading.Interlocked.CompareExchange<EventHandler>(ref cultureChanged, updated, current);
                     }
-                    while (comparand != handler2);
+                    while (comparand != current);
                 }
                 remove
                 {
-                    EventHandler handler2;
-                    EventHandler comparand = eh;
+                    EventHandler current;
+                    EventHandler comparand = cultureChanged;
                     do
                     {
-                        handler2 = comparand;
-                        EventHandler handler3 = (EventHandler)Delegate.Remove(handler2, value);
-                        comparand = System.Threading.Interlocked.CompareExchange<EventHandler>(ref eh, handler3, handler2);
+                        current = comparand;
+                        EventHandler updated = (EventHandler)Delegate.Remove(current, value);
+                        comparand = System.Threading.Interlocked.CompareExchange<EventHandler>(ref cultureChanged, updated, current);
                     }
-                    while (comparand != handler2);
+                    while (comparand != current);
                 }
             }
 
@@ -123,9 +123,9 @@ namespace Infrastructure.MarkupExtensions
                     // Only the calling thread's UI culture is set before listeners are notified.
                     System.Threading.Thread.CurrentThread.CurrentUICulture = value;
 
-                    if (eh != null)
+                    if (cultureChanged != null)
                     {
-                        eh(null, EventArgs.Empty);
+                        cultureChanged(null, EventArgs.Empty);
                     }
                 }
             }
