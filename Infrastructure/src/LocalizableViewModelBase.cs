@@ -126,10 +126,9 @@ namespace Infrastructure
         /// <returns>Always null; the call is made synchronously</returns>
         public Task CallService<TService>(Action<TService> action) where TService : class
         {
-            Guid g = Guid.NewGuid();
             // The service call finishes before this method returns, so callers get no Task to wait
             // on or continue from.
-            ServiceInvoker.UsingFactory<TService>(g, action);
+            ServiceInvoker.UsingFactory<TService>(Guid.NewGuid(), action);
             return null;
         }
 

@@ -483,9 +483,7 @@ namespace Installer
             {
                 // Element 0 of the command-line arguments is the program's own path. Its directory
                 // becomes location, the base for the setup, runtime and procedure lookups.
-                String appPath = Path.GetDirectoryName(Environment.GetCommandLineArgs()[0]);
-
-                location = appPath;
+                location = Path.GetDirectoryName(Environment.GetCommandLineArgs()[0]);
 
                 string path = Path.Combine(location, "start.log");
                 // The file is written only if it is absent. Later runs keep the existing file.
@@ -515,8 +513,7 @@ namespace Installer
             Console.WriteLine("------------ DalvoLia Package Installer ------------");
             Console.WriteLine("----------------------------------------------------");
 
-            bool checkDotNet = dotNetReady();
-            if (!checkDotNet)
+            if (!dotNetReady())
             {
                 installDotNet();
             }

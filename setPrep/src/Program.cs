@@ -69,7 +69,7 @@ namespace setPrep
                 Object value = displayNames[c];
                 // The custom provider is passed through, but whether its GetFormat runs depends on
                 // the runtime type of the value.
-                string displayName = System.Convert.ToString(value, (System.IFormatProvider)dp);
+                string displayName = System.Convert.ToString(value, dp);
                 Console.Write(".");
                 try
                 {

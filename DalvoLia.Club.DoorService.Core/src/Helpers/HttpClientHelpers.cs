@@ -7,12 +7,11 @@ namespace DalvoLia.Club.DoorService.Core.Helpers
     {
         public static HttpRequestMessage GetRequestMessage(HttpMethod method, System.Uri uri)
         {
-            var request = new HttpRequestMessage
+            return new HttpRequestMessage
             {
                 Method = method,
                 RequestUri = uri,
             };
-            return request;
         }
 
         /// <summary>

@@ -403,8 +403,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
             // Sets the high bit to form the reader address byte, so index 3 becomes 0x83. Indexes
             // 0 to 127 map to 0x80 to 0xFF, and a larger index would share a byte with a smaller
             // one.
-            byte address = (byte)(readerIndex | 0x80);
-            return (address);
+            return (byte)(readerIndex | 0x80);
         }
 
 

@@ -138,7 +138,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 					WriteLine("Error processing sync status | " + ex);
 				}
 
-				DalvoLia.Club.Model.SyncStatus syncStatus = new DalvoLia.Club.Model.SyncStatus
+				return new DalvoLia.Club.Model.SyncStatus
 				{
 					LastMemberRecipFileReceived = memberLastSync,
 					LastStaffRecipFileReceived = staffLastSync,
@@ -148,8 +148,6 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 					HasProblem = (this._failedSyncFiles.Count > 0),
 					Message = (this._failedSyncFiles.Count > 0) ? "One or more sync file have failed to download and are in the queue to retry" : string.Empty
 				};
-
-				return syncStatus;
 			}
 
 		}
@@ -401,7 +399,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
 				if (isFileSaved && !retried)
 				{
 					WriteLine("Saving sync file records to local sync database");
-					lastSyncedRecord.LastSync = (DateTime)fdt;
+					lastSyncedRecord.LastSync = fdt;
 					lastSyncedRecord.LastFile = fileName;
 
 					(entities as dynamic).SaveChanges();

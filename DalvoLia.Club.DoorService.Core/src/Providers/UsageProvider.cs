@@ -259,7 +259,7 @@ namespace DalvoLia.Club.DoorService.Core.Providers
                 ClubsDoorsID = clubsDoorId,
                 Date = DateTime.UtcNow,
                 MemberID = memberID,
-                DoorsID = (int?)doorId,
+                DoorsID = doorId,
                 TimeUsedInMinutes = interval,
                 Message = msg
             };
