@@ -4,6 +4,14 @@ using Xunit;
 
 namespace BackEnd.Tests
 {
+    /// <summary>
+    /// Choice reads each process's name after listing them all; on Mono a process that ends in between
+    /// throws there. So these runs wait until the other tests' short-lived programs are done.
+    /// </summary>
+    [CollectionDefinition("Choice", DisableParallelization = true)]
+    public class ChoiceCollection { }
+
+    [Collection("Choice")]
     public class ChoiceTests
     {
         static readonly string Choice = ConsoleRun.Program("Choice", "Choice.exe");
