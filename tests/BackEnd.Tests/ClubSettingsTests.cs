@@ -33,11 +33,7 @@ namespace BackEnd.Tests
         public ClubSettingsTests()
         {
             WriteClubs(THIS_CLUB + "," + OTHER_CLUB);
-            // Opened on a thread of its own: a SQLite connection opened later on the thread that
-            // opened a WCF host failed with "The current TransactionScope is already complete".
-            var open = new System.Threading.Thread(() => _franchise = FranchiseServices.Program.Start(FRANCHISE, _folder));
-            open.Start();
-            open.Join();
+            HostOpening.Open(() => _franchise = FranchiseServices.Program.Start(FRANCHISE, _folder));
 
             // The service installed in a folder of its own with ClubSettingsTests.config as its
             // configuration; its Main (no service control manager: ServiceBase.Run returns at once)

@@ -7,7 +7,6 @@ using System.Linq;
 using System.Net;
 using System.Reflection;
 using System.Text;
-using System.Threading;
 using System.Xml.Serialization;
 using DalvoLia.Club.DoorService.Core.Providers;
 using DalvoLia.Club.Model;
@@ -101,9 +100,7 @@ namespace BackEnd.Tests
             Process.Start(new ProcessStartInfo("gcc", "-shared -fPIC -o ptymodem.so " + Path.Combine(bin, "DoorAccess", "ptymodem.c") + " -ldl") { WorkingDirectory = folder, UseShellExecute = false }).WaitForExit();
 
             FranchiseHost franchise = null;
-            var open = new Thread(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18181/", Path.Combine(folder, "Franchise")));
-            open.Start();
-            open.Join();
+            HostOpening.Open(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18181/", Path.Combine(folder, "Franchise")));
             var output = new StringBuilder();
             Process reader = Start(folder, "python3", Path.Combine(bin, "DoorAccess", "reader.py") + " COM3 0", output);
             Process service = null;

@@ -89,18 +89,15 @@ namespace BackEnd.Tests
                 }
             }));
 
-            // Hosts opened on a thread of their own (see KeySyncTests).
             ServiceHost console = null;
             FranchiseHost franchiseHost = null;
-            var open = new Thread(() =>
+            HostOpening.Open(() =>
             {
                 franchiseHost = FranchiseServices.Program.Start("http://127.0.0.1:18140/", franchise);
                 console = new ServiceHost(new Console(Calls), new Uri("http://127.0.0.1:18142/ClientRemote"));
                 console.AddServiceEndpoint(typeof(IClientRemote), new BasicHttpBinding(), "");
                 console.Open();
             });
-            open.Start();
-            open.Join();
             _franchise = franchiseHost;
             _console = console;
 
@@ -317,9 +314,7 @@ namespace BackEnd.Tests
                 Assert.Null(new UsageEntities((string)settings["UsageConnectionString"]).Usage.Single(u => u.MemberID == 777).SentToAzureQueue);
 
                 FranchiseHost franchise = null;
-                var open = new Thread(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18145/", Path.Combine(_door.Folder, "Franchise18145")));
-                open.Start();
-                open.Join();
+                HostOpening.Open(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18145/", Path.Combine(_door.Folder, "Franchise18145")));
                 try
                 {
                     typeof(UsageProvider).GetMethod("UploadUsageThatHasNotBeenQueued", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(provider, null);

@@ -57,13 +57,9 @@ namespace BackEnd.Tests
 
         public InvokerHost()
         {
-            // Opened on a thread of its own, as the other tests' hosts: a SQLite connection opened later
-            // on the thread that opened a WCF host failed with "The current TransactionScope is already complete".
             var host = new ServiceHost(new InvokerTestService(), new Uri(Address));
             host.AddServiceEndpoint(typeof(IInvokerTestService), new BasicHttpBinding(), "");
-            var open = new Thread(host.Open);
-            open.Start();
-            open.Join();
+            HostOpening.Open(host.Open);
             _host = host;
         }
 

@@ -39,11 +39,7 @@ namespace BackEnd.Tests
             Settings["StaffSyncConnectionString"] = "Data Source=" + Path.Combine(_folder, "StaffSync.db") + ";Version=3";
             MemberSecurityKeyCache.Instance.Initialize();
             StaffSecurityKeyCache.Instance.Initialize();
-            // Opened on a thread of its own: a SQLite connection opened later on the thread that
-            // opened a WCF host failed with "The current TransactionScope is already complete".
-            var open = new Thread(() => _franchise = FranchiseServices.Program.Start(FRANCHISE, Path.Combine(_folder, "Franchise")));
-            open.Start();
-            open.Join();
+            HostOpening.Open(() => _franchise = FranchiseServices.Program.Start(FRANCHISE, Path.Combine(_folder, "Franchise")));
         }
 
         public void Dispose()

@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+
+namespace BackEnd.Tests
+{
+    /// <summary>
+    /// Opens the tests' WCF hosts one at a time, each on a thread of its own, and throws what opening threw.
+    /// Mono keeps the listeners of every host of the process in one list (HttpListenerManagerTable) that it
+    /// adds to without a lock: hosts opened at once by tests running in parallel once left a null in it, and
+    /// then every later host failed to open with a NullReferenceException. And a SQLite connection opened
+    /// later on the thread that opened a host failed with "The current TransactionScope is already complete".
+    /// </summary>
+    public static class HostOpening
+    {
+        private static readonly object OneAtATime = new object();
+
+        public static void Open(Action open)
+        {
+            Exception failed = null;
+            var thread = new Thread(() =>
+            {
+                lock (OneAtATime)
+                {
+                    try { open(); }
+                    catch (Exception ex) { failed = ex; }
+                }
+            });
+            thread.Start();
+            thread.Join();
+            if (failed != null)
+                ExceptionDispatchInfo.Capture(failed).Throw();
+        }
+    }
+}
