@@ -33,7 +33,7 @@ namespace BackEnd.Tests
         public ClubSettingsTests()
         {
             WriteClubs(THIS_CLUB + "," + OTHER_CLUB);
-            HostOpening.Open(() => _franchise = FranchiseServices.Program.Start(FRANCHISE, _folder));
+            Hosts.Open(() => _franchise = FranchiseServices.Program.Start(FRANCHISE, _folder));
 
             // The service installed in a folder of its own with ClubSettingsTests.config as its
             // configuration; its Main (no service control manager: ServiceBase.Run returns at once)
@@ -50,7 +50,7 @@ namespace BackEnd.Tests
         public void Dispose()
         {
             if (_franchise != null)
-                _franchise.Close();
+                Hosts.Close(_franchise.Close);
             AppDomain.Unload(_domain);
             Directory.Delete(_folder, true);
         }
@@ -71,7 +71,7 @@ namespace BackEnd.Tests
             Assert.Equal(FETCHED, _core.Fetch());
 
             // The service does not answer at all.
-            _franchise.Close();
+            Hosts.Close(_franchise.Close);
             _franchise = null;
             Assert.Equal(FETCHED, _core.Fetch());
         }

@@ -100,7 +100,7 @@ namespace BackEnd.Tests
             Process.Start(new ProcessStartInfo("gcc", "-shared -fPIC -o ptymodem.so " + Path.Combine(bin, "DoorAccess", "ptymodem.c") + " -ldl") { WorkingDirectory = folder, UseShellExecute = false }).WaitForExit();
 
             FranchiseHost franchise = null;
-            HostOpening.Open(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18181/", Path.Combine(folder, "Franchise")));
+            Hosts.Open(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18181/", Path.Combine(folder, "Franchise")));
             var output = new StringBuilder();
             Process reader = Start(folder, "python3", Path.Combine(bin, "DoorAccess", "reader.py") + " COM3 0", output);
             Process service = null;
@@ -124,7 +124,7 @@ namespace BackEnd.Tests
                     Syscall.kill(process.Id, Signum.SIGTERM);
                     process.WaitForExit(30000);
                 }
-                franchise.Close();
+                Hosts.Close(franchise.Close);
                 try
                 {
                     Directory.Delete(folder, true);

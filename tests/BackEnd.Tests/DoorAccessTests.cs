@@ -91,7 +91,7 @@ namespace BackEnd.Tests
 
             ServiceHost console = null;
             FranchiseHost franchiseHost = null;
-            HostOpening.Open(() =>
+            Hosts.Open(() =>
             {
                 franchiseHost = FranchiseServices.Program.Start("http://127.0.0.1:18140/", franchise);
                 console = new ServiceHost(new Console(Calls), new Uri("http://127.0.0.1:18142/ClientRemote"));
@@ -152,8 +152,8 @@ namespace BackEnd.Tests
                 Syscall.kill(_reader.Id, Signum.SIGTERM);
                 _reader.WaitForExit(5000);
             }
-            _console.Close();
-            _franchise.Close();
+            Hosts.Close(_console.Close);
+            Hosts.Close(_franchise.Close);
             try
             {
                 Directory.Delete(Folder, true);
@@ -314,14 +314,14 @@ namespace BackEnd.Tests
                 Assert.Null(new UsageEntities((string)settings["UsageConnectionString"]).Usage.Single(u => u.MemberID == 777).SentToAzureQueue);
 
                 FranchiseHost franchise = null;
-                HostOpening.Open(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18145/", Path.Combine(_door.Folder, "Franchise18145")));
+                Hosts.Open(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18145/", Path.Combine(_door.Folder, "Franchise18145")));
                 try
                 {
                     typeof(UsageProvider).GetMethod("UploadUsageThatHasNotBeenQueued", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(provider, null);
                 }
                 finally
                 {
-                    franchise.Close();
+                    Hosts.Close(franchise.Close);
                 }
 
                 Assert.NotNull(new UsageEntities((string)settings["UsageConnectionString"]).Usage.Single(u => u.MemberID == 777).SentToAzureQueue);

@@ -59,11 +59,11 @@ namespace BackEnd.Tests
         {
             var host = new ServiceHost(new InvokerTestService(), new Uri(Address));
             host.AddServiceEndpoint(typeof(IInvokerTestService), new BasicHttpBinding(), "");
-            HostOpening.Open(host.Open);
+            Hosts.Open(host.Open);
             _host = host;
         }
 
-        public void Dispose() { _host.Close(); }
+        public void Dispose() { Hosts.Close(_host.Close); }
     }
 
     public class LoginView { }

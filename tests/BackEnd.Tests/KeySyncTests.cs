@@ -39,12 +39,12 @@ namespace BackEnd.Tests
             Settings["StaffSyncConnectionString"] = "Data Source=" + Path.Combine(_folder, "StaffSync.db") + ";Version=3";
             MemberSecurityKeyCache.Instance.Initialize();
             StaffSecurityKeyCache.Instance.Initialize();
-            HostOpening.Open(() => _franchise = FranchiseServices.Program.Start(FRANCHISE, Path.Combine(_folder, "Franchise")));
+            Hosts.Open(() => _franchise = FranchiseServices.Program.Start(FRANCHISE, Path.Combine(_folder, "Franchise")));
         }
 
         public void Dispose()
         {
-            _franchise.Close();
+            Hosts.Close(_franchise.Close);
             Directory.Delete(_folder, true);
         }
 
