@@ -108,7 +108,8 @@ namespace BackEnd.Tests
             {
                 DoorAccessService.Wait(() => File.Exists(Path.Combine(folder, "COM3")), "the reader stand-in's port");
                 service = Start(folder, "mono", "ServiceControlManager.exe DalvoLia.Club.DoorService.exe", output);
-                DoorAccessService.Wait(() => { lock (output) return output.ToString().Contains("Finished Starting the Controller Status provider"); }, "the controller status");
+                // Up to 9 s alone (two silent readers), but more than 30 s was seen on two busy cores.
+                DoorAccessService.Wait(() => { lock (output) return output.ToString().Contains("Finished Starting the Controller Status provider"); }, "the controller status", 90);
 
                 var saved = JsonConvert.DeserializeObject<Dictionary<int, ClubsDoor>>(File.ReadAllText(Path.Combine(folder, "Franchise", "ClubsDoors.json")));
                 var stored = new DoorControllerEntities("Data Source=" + Path.Combine(folder, "C:/DalvoLia/Data/Controllers.db")).DoorControllers.ToDictionary(c => c.ClubsDoorID);

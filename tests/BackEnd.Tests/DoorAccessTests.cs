@@ -163,9 +163,9 @@ namespace BackEnd.Tests
             }
         }
 
-        public static void Wait(Func<bool> done, string what)
+        public static void Wait(Func<bool> done, string what, int seconds = 30)
         {
-            for (int i = 0; i < 300 && !done(); i++)
+            for (int i = 0; i < seconds * 10 && !done(); i++)
                 Thread.Sleep(100);
             Assert.True(done(), "waited for " + what);
         }
