@@ -3,7 +3,6 @@ using System.Configuration;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using DalvoLia.Club.DoorService.Core;
 using DalvoLia.Club.DoorService.Core.Providers;
 using DalvoLia.Club.Model;
@@ -153,9 +152,7 @@ namespace BackEnd.Tests
         /// </summary>
         private static void Wait(Func<bool> done)
         {
-            for (int i = 0; i < 100 && !done(); i++)
-                Thread.Sleep(100);
-            Assert.True(done());
+            DoorAccessService.Wait(done, "the key caches", 10);
         }
 
         private static int Run(string file, params string[] args)
