@@ -276,8 +276,8 @@ namespace Choice
                 writeToLogFile("There was an error during the process " + Environment.NewLine + "Aborting Installation...");
             }
             Console.In.ReadLine();
-            // This still exits with code 0, the same code as a successful run.
-            Environment.Exit(0);
+            // Exits with 1, as the "N" answer and the timeout do: the port step was not done.
+            Environment.Exit(1);
         }
 
         private static void writeToLogFile(String text)

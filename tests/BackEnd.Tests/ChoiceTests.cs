@@ -81,7 +81,7 @@ namespace BackEnd.Tests
                 Assert.Contains("Checking for QuickPorts...", run.Output);
                 Assert.DoesNotContain("Attempting to restart Check-In", run.Output);
                 Assert.Contains("There was an error during the process", File.ReadAllText(Path.Combine(run.Folder, "C:/DalvoLia/conversionLog.txt")));
-                Assert.Equal(0, run.ExitCode);
+                Assert.Equal(1, run.ExitCode);
             }
         }
     }
