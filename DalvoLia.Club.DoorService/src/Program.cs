@@ -1,5 +1,6 @@
 using System;
 using System.ServiceProcess;
+using DalvoLia.Club.DoorService.Core;
 namespace DalvoLia.Club.DoorService
 {
 	internal static class Program
@@ -21,11 +22,9 @@ namespace DalvoLia.Club.DoorService
 			Program._doorService.Restart -= new EventHandler(Program.doorService_Restart);
 			// Re-subscribe so the new instance can restart again too.
 			doorService.Restart += new EventHandler(Program.doorService_Restart);
-			ServiceBase.Run(new ServiceBase[]
-			{
-				doorService
-			});
-			Program._doorService.Stop();
+			// The service dispatcher runs once a process and keeps the running service: the engine
+			// both services hold is started again in it (Start stops the running engine first).
+			AppCore.Instance.Start(new string[0]);
 			Program._doorService = doorService;
 		}
 	}

@@ -62,6 +62,7 @@ namespace ServiceControlManager
     public class ServiceRunner : MarshalByRefObject
     {
         private string[] _args;
+        private bool _dispatched;
         private readonly List<object> _engines = new List<object>();
 
         public void Run(string exePath, string[] args)
@@ -77,10 +78,14 @@ namespace ServiceControlManager
         }
 
         /// <summary>
-        /// The RunService callback: ServiceBase.Run(services) comes here.
+        /// The RunService callback: ServiceBase.Run(services) comes here. As with the service control
+        /// manager, a process starts its dispatcher once: a second ServiceBase.Run fails.
         /// </summary>
         public void StartServices(ServiceBase[] services)
         {
+            if (_dispatched)
+                throw new InvalidOperationException("The service dispatcher of this process is already running");
+            _dispatched = true;
             foreach (ServiceBase service in services)
             {
                 object engine = Engine(service);

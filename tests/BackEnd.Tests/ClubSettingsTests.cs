@@ -118,8 +118,8 @@ namespace BackEnd.Tests
             private bool _restarted;
 
             /// <summary>
-            /// Watches the Restart event ahead of the service program, whose handler then fails on
-            /// Mono (the old service's Stop asks for more time).
+            /// Watches the Restart event ahead of the service program, whose handler then starts the
+            /// engine again (with this configuration's settings it stops at the access provider).
             /// </summary>
             public CoreRunner()
             {

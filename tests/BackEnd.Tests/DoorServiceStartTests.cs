@@ -3,11 +3,13 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.ServiceModel;
+using System.Text;
 using System.Threading;
 using DalvoLia.Club.DoorService.Core;
 using DalvoLia.Club.DoorService.Core.Services;
 using DalvoLia.Club.Model;
 using Framework.Objects;
+using FranchiseServices;
 using Mono.Unix.Native;
 using Xunit;
 
@@ -86,6 +88,49 @@ namespace BackEnd.Tests
                     }
                     // Windows paths the libraries write (C:\DalvoLia\...) make names with backslashes,
                     // which MONO_IOMAP=all keeps Directory.Delete from removing.
+                    try
+                    {
+                        Directory.Delete(folder, true);
+                    }
+                    catch (IOException)
+                    {
+                    }
+                }
+            }
+        }
+
+        /// <summary>
+        /// A restart command queued at the franchise stand-in (in this process, on 18090) comes back
+        /// with the first heartbeat: the service program starts the engine again in the running
+        /// service, which answers on its host again.
+        /// </summary>
+        [Fact]
+        public void RestartCommandStartsTheEngineAgainInTheRunningService()
+        {
+            string folder = Path.Combine(Path.GetTempPath(), "DoorServiceStartTests-" + Guid.NewGuid().ToString("N"));
+            InstallService(folder, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "DoorServiceStart.config")));
+            FranchiseHost franchise = null;
+            Hosts.Open(() => franchise = FranchiseServices.Program.Start("http://127.0.0.1:18090/", Path.Combine(folder, "Franchise")));
+            new ChannelFactory<IHeartbeatService>(new BasicHttpBinding(), "http://127.0.0.1:18090/HeartbeatService.svc").CreateChannel()
+                .AddHeartbeatCommand(new HeartbeatCommandMessage { ClubGUID = new Guid("11111111-2222-3333-4444-555555555555"), Command = HeartbeatCommands.Restart });
+
+            var output = new StringBuilder();
+            using (Process service = Process.Start(new ProcessStartInfo("mono", "ServiceControlManager.exe DalvoLia.Club.DoorService.exe") { WorkingDirectory = folder, UseShellExecute = false, RedirectStandardOutput = true }))
+            {
+                service.OutputDataReceived += (sender, e) => { lock (output) output.AppendLine(e.Data); };
+                service.BeginOutputReadLine();
+                try
+                {
+                    DoorAccessService.Wait(() => { lock (output) return output.ToString().Contains("Restarting the door service") && output.ToString().Split(new[] { "The door service is running" }, StringSplitOptions.None).Length == 3; }, "the engine started again", 90);
+                    Assert.True(new ChannelFactory<IDoorRemote>(new BasicHttpBinding(), DOOR_REMOTE).CreateChannel().GetVersion().Success);
+                    lock (output)
+                        Assert.DoesNotContain("ERROR restarting", output.ToString());
+                }
+                finally
+                {
+                    Syscall.kill(service.Id, Signum.SIGTERM);
+                    service.WaitForExit(30000);
+                    Hosts.Close(franchise.Close);
                     try
                     {
                         Directory.Delete(folder, true);
