@@ -66,6 +66,14 @@ namespace DalvoLia.Club.DoorService.Core
         }
 
         /// <summary>
+        /// The member's live key; null when none is cached.
+        /// </summary>
+        public MemberSecurityKey GetMemberSecurityKey(int memberID)
+        {
+            return _keys.Values.FirstOrDefault(k => k.MemberID == memberID);
+        }
+
+        /// <summary>
         /// Reads the keys of a full sync file.
         /// </summary>
         public List<MemberSecurityKey> ProcessRecipFile(FileInfo file)
@@ -152,7 +160,7 @@ namespace DalvoLia.Club.DoorService.Core
         /// </summary>
         public bool UpdateKey(int memberID, string newKey)
         {
-            MemberSecurityKey memberKey = _keys.Values.FirstOrDefault(k => k.MemberID == memberID);
+            MemberSecurityKey memberKey = GetMemberSecurityKey(memberID);
             if (memberKey == null)
                 return false;
             MemberSecurityKey removed;

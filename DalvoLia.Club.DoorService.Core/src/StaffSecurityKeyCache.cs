@@ -2,6 +2,7 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
+using System.Linq;
 using DalvoLia.Club.DoorService.Core.Properties;
 using DalvoLia.Club.Model;
 
@@ -54,6 +55,14 @@ namespace DalvoLia.Club.DoorService.Core
             StaffSecurityKey staffKey;
             _keys.TryGetValue(key, out staffKey);
             return staffKey;
+        }
+
+        /// <summary>
+        /// The staff member's live key; null when none is cached.
+        /// </summary>
+        public StaffSecurityKey GetStaffSecurityKey(long memberID)
+        {
+            return _keys.Values.FirstOrDefault(k => k.MemberID == memberID);
         }
 
         /// <summary>

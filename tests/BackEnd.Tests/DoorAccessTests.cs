@@ -298,7 +298,8 @@ namespace BackEnd.Tests
         /// <summary>
         /// In this process: a usage the usage service did not take stays unsent in the local store
         /// (the engine's settings point it at a store of the test's own) and the upload timer's job
-        /// sends it once the service answers (the stand-in on 18145, UsageService in App.config).
+        /// sends it once the service answers (the stand-in on 18145, UsageService in App.config), as
+        /// the usage of the member whose key is cached.
         /// </summary>
         [Fact]
         public void UnsentUsageIsSentByTheUploadJob()
@@ -308,6 +309,8 @@ namespace BackEnd.Tests
             settings["UsageConnectionString"] = "Data Source=" + store + ";Version=3";
             settings["Club"] = new ClubModel { ClubID = 1, ClubGUID = new Guid("11111111-2222-3333-4444-555555555555") };
             var provider = new UsageProvider();
+            var member = new MemberSecurityKey { MemberID = 777, MemberGUID = Guid.NewGuid(), SecurityKey = "K777", IsActive = true, HomeClubID = 1 };
+            MemberSecurityKeyCache.Instance.AddOrUpdateKey(member);
             try
             {
                 provider.SendUsageToAzure(777, 1, 101, true, Guid.NewGuid(), Guid.NewGuid(), 1, 1, "Door access granted", DateTime.UtcNow);
@@ -325,7 +328,8 @@ namespace BackEnd.Tests
                 }
 
                 Assert.NotNull(new UsageEntities((string)settings["UsageConnectionString"]).Usage.Single(u => u.MemberID == 777).SentToAzureQueue);
-                Assert.Contains("\"MemberID\":777", File.ReadAllText(Path.Combine(_door.Folder, "Franchise18145", "Usage", "Usages.jsonl")));
+                UsageMessage sent = JsonConvert.DeserializeObject<UsageMessage>(File.ReadAllText(Path.Combine(_door.Folder, "Franchise18145", "Usage", "Usages.jsonl")));
+                Assert.Equal(new object[] { 777, member.MemberGUID, 1, false }, new object[] { sent.MemberID, sent.MemberGUID, sent.HomeClubID, sent.IsGuest });
             }
             finally
             {

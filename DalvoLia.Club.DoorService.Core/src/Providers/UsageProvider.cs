@@ -280,8 +280,11 @@ namespace DalvoLia.Club.DoorService.Core.Providers
         public bool SendUsageToAzureFromLocalStorage(int memberID, int? doorId, int clubsDoorId, bool isAllowed, DateTime timeSwiped, int interval, string msg)
         {
             //Sending usage to Azure Queue
-            MemberSecurityKey memberKey = new MemberSecurityKey() {MemberID=2621340,MemberGUID= new Guid("BCB9B300-42A1-11E1-80EA-0000AC100464")
-        };
+            // The stored row keeps the member ID only: the member's cached key, or the staff key of a
+            // staff usage, gives the GUID and home club. A row of neither throws and stays unsent.
+            StaffSecurityKey staffKey = StaffSecurityKeyCache.Instance.GetStaffSecurityKey((long)memberID);
+            MemberSecurityKey memberKey = MemberSecurityKeyCache.Instance.GetMemberSecurityKey(memberID)
+                ?? new MemberSecurityKey() { MemberID = memberID, MemberGUID = staffKey.MemberGUID, HomeClubID = staffKey.HomeClubID };
 
             UsageMessage msgNew = new UsageMessage()
             {
