@@ -5,13 +5,18 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.IO;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.CompilerServices;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Threading;
+using System.Windows;
+using System.Windows.Markup;
 using DalvoLia.Club.Model;
 using Infrastructure;
 using Infrastructure.Events;
 using Infrastructure.Extensions;
+using Infrastructure.MarkupExtensions;
 using Infrastructure.resources;
 using Microsoft.Practices.Prism.Events;
 using Microsoft.Practices.Prism.Regions;
@@ -72,6 +77,14 @@ namespace BackEnd.Tests
     {
         public readonly ConcurrentQueue<SendOrPostCallback> Posted = new ConcurrentQueue<SendOrPostCallback>();
         public override void Post(SendOrPostCallback d, object state) { Posted.Enqueue(d); }
+    }
+
+    // Where a view hands a markup extension the element and property it sets.
+    class ProvideValueTarget : IServiceProvider, IProvideValueTarget
+    {
+        public object TargetObject { get; set; }
+        public object TargetProperty { get; set; }
+        public object GetService(Type serviceType) { return this; }
     }
 
     // A channel on the framework's CommunicationObject that the test can fault.
@@ -197,6 +210,41 @@ namespace BackEnd.Tests
             RunPosted(_ui);
             Assert.Equal("LoginView", _regions.CurrentSource("ShellContentRegion"));
             Assert.IsType<LoginView>(_regions.ActiveView("ShellContentRegion"));
+        }
+
+        /// <summary>
+        /// Elements of closed views that used the localize extension are collected, and the next
+        /// culture change drops their handlers; the culture helper keeps one handler for them all.
+        /// </summary>
+        [Fact]
+        public void ClosedLocalizedViewsAreNotKept()
+        {
+            RuntimeHelpers.RunClassConstructor(typeof(LocalizeExtension).TypeHandle);
+            FieldInfo helperEvent = typeof(CultureHelper).GetField("CultureChanged", BindingFlags.NonPublic | BindingFlags.Instance);
+            Func<int> helperHandlers = () => ((Delegate)helperEvent.GetValue(CultureHelper.Instance))?.GetInvocationList().Length ?? 0;
+            int handlers = helperHandlers();
+            var elements = new List<WeakReference>();
+            DependencyProperty text = DependencyProperty.Register("Text", typeof(string), typeof(InfrastructureTests));
+            // Opened on a thread of its own, so that no stack still holds the elements.
+            var views = new Thread(() =>
+            {
+                for (int i = 0; i < 3; i++)
+                {
+                    var element = new DependencyObject();
+                    new LocalizeExtension("ViewTitle_ConvertToMember").ProvideValue(new ProvideValueTarget { TargetObject = element, TargetProperty = text });
+                    elements.Add(new WeakReference(element));
+                }
+            });
+            views.Start();
+            views.Join();
+            GC.Collect();
+            GC.WaitForPendingFinalizers();
+            GC.Collect();
+
+            Assert.All(elements, e => Assert.False(e.IsAlive));
+            CultureHelper.Instance.Culture = CultureInfo.InvariantCulture;
+            Assert.Null(typeof(LocalizeExtension.Translator).GetField("cultureChanged", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
+            Assert.Equal(handlers, helperHandlers());
         }
 
         [Fact]

@@ -24,35 +24,43 @@ namespace Infrastructure.MarkupExtensions
         public int XCase { get; set; }
         public string Key { get; set; }
 
-        DependencyObject targetObject;
+        WeakReference targetObject;
         DependencyProperty targetProperty;
+
+        static LocalizeExtension()
+        {
+            // One handler for all extensions, so one culture change sets Translator.Culture once.
+            CultureHelper.Instance.CultureChanged += (s, e) => Translator.Culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+        }
 
         public LocalizeExtension(string key)
         {
 
             Key = key;
             // On a culture change the target gets the raw resource value, so Format and XCase are
-            // not applied again.
-            Translator.CultureChanged += (o, e) =>
+            // not applied again. The target is held weakly: once it is gone, the handler removes itself.
+            EventHandler cultureChanged = null;
+            cultureChanged = (o, e) =>
                 {
-                    if (targetObject != null && targetProperty != null)
+                    DependencyObject target = targetObject == null ? null : (DependencyObject)targetObject.Target;
+                    if (target != null && targetProperty != null)
                     {
-                        targetObject.SetValue(targetProperty, Resources.ResourceManager.GetObject(key));
+                        target.SetValue(targetProperty, Resources.ResourceManager.GetObject(key));
+                    }
+                    else if (targetObject != null)
+                    {
+                        Translator.CultureChanged -= cultureChanged;
                     }
                 };
-
-            // Each extension instance adds this handler, so one culture change sets
-            // Translator.Culture once per instance, and each set raises CultureChanged to every
-            // target.
-            CultureHelper.Instance.CultureChanged += (s, e) => Translator.Culture = System.Threading.Thread.CurrentThread.CurrentUICulture;
+            Translator.CultureChanged += cultureChanged;
         }
 
         public override object ProvideValue(IServiceProvider serviceProvider)
         {
             IProvideValueTarget service = (IProvideValueTarget)serviceProvider.GetService(typeof(IProvideValueTarget));
-            // For targets that aren't a dependency object or property these stay null, and culture
-            // changes leave that target unchanged.
-            targetObject = service.TargetObject as DependencyObject;
+            // For targets that aren't a dependency object or property these hold null, and the next
+            // culture change removes the handler.
+            targetObject = new WeakReference(service.TargetObject as DependencyObject);
             targetProperty = service.TargetProperty as DependencyProperty;
 
             // GetObject returns null for an unknown key, and XCase 1 to 3 then throws.
