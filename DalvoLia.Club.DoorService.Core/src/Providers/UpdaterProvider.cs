@@ -201,6 +201,9 @@ namespace DalvoLia.Club.DoorService.Core.Providers
                         if (!Directory.Exists(versionDir)) Directory.CreateDirectory(versionDir);
                         foreach (ZipEntry e in zip)
                         {
+                            // An entry whose path leads out of the version's folder is refused.
+                            if (!Path.GetFullPath(Path.Combine(versionDir, e.FileName.Replace('\\', '/'))).StartsWith(Path.GetFullPath(versionDir)))
+                                throw new IOException("Updater entry [" + e.FileName + "] is outside " + versionDir);
                             e.Extract(versionDir, ExtractExistingFileAction.OverwriteSilently);
                         }
                     }
