@@ -282,9 +282,12 @@ namespace DalvoLia.Club.DoorService.Core.Providers
             //Sending usage to Azure Queue
             // The stored row keeps the member ID only: the member's cached key, or the staff key of a
             // staff usage, gives the GUID and home club. A row of neither throws and stays unsent.
-            StaffSecurityKey staffKey = StaffSecurityKeyCache.Instance.GetStaffSecurityKey((long)memberID);
-            MemberSecurityKey memberKey = MemberSecurityKeyCache.Instance.GetMemberSecurityKey(memberID)
-                ?? new MemberSecurityKey() { MemberID = memberID, MemberGUID = staffKey.MemberGUID, HomeClubID = staffKey.HomeClubID };
+            MemberSecurityKey memberKey = MemberSecurityKeyCache.Instance.GetMemberSecurityKey(memberID);
+            if (memberKey == null)
+            {
+                StaffSecurityKey staffKey = StaffSecurityKeyCache.Instance.GetStaffSecurityKey((long)memberID);
+                memberKey = new MemberSecurityKey() { MemberID = memberID, MemberGUID = staffKey.MemberGUID, HomeClubID = staffKey.HomeClubID };
+            }
 
             UsageMessage msgNew = new UsageMessage()
             {
