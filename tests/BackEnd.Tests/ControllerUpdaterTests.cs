@@ -126,13 +126,7 @@ namespace BackEnd.Tests
                     process.WaitForExit(30000);
                 }
                 Hosts.Close(franchise.Close);
-                try
-                {
-                    Directory.Delete(folder, true);
-                }
-                catch (IOException)
-                {
-                }
+                DoorServiceStartTests.RemoveService(folder);
             }
         }
 

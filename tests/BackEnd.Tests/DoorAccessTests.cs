@@ -154,13 +154,7 @@ namespace BackEnd.Tests
             }
             Hosts.Close(_console.Close);
             Hosts.Close(_franchise.Close);
-            try
-            {
-                Directory.Delete(Folder, true);
-            }
-            catch (IOException)
-            {
-            }
+            DoorServiceStartTests.RemoveService(Folder);
         }
 
         public static void Wait(Func<bool> done, string what, int seconds = 30)

@@ -268,13 +268,7 @@ namespace BackEnd.Tests
                         process.Kill();
                     process.Dispose();
                 }
-                try
-                {
-                    Directory.Delete(_folder, true);
-                }
-                catch (IOException)
-                {
-                }
+                DoorServiceStartTests.RemoveService(_folder);
             }
         }
     }

@@ -33,6 +33,22 @@ namespace BackEnd.Tests
         }
 
         /// <summary>
+        /// Removes what InstallService made and the service wrote. Windows paths the libraries write
+        /// (C:\DalvoLia\...) make names with backslashes, which MONO_IOMAP=all keeps Directory.Delete
+        /// from removing, so an IOException leaves the folder.
+        /// </summary>
+        public static void RemoveService(string folder)
+        {
+            try
+            {
+                Directory.Delete(folder, true);
+            }
+            catch (IOException)
+            {
+            }
+        }
+
+        /// <summary>
         /// The service, installed in a folder of its own with DoorServiceStart.config, runs under the
         /// service control manager stand-in, which starts the engine as DoorService.OnStart does
         /// (AppCore.Instance.Start(args)) and stops it on SIGTERM as OnStop does.
@@ -86,15 +102,7 @@ namespace BackEnd.Tests
                         service.Kill();
                         service.WaitForExit();
                     }
-                    // Windows paths the libraries write (C:\DalvoLia\...) make names with backslashes,
-                    // which MONO_IOMAP=all keeps Directory.Delete from removing.
-                    try
-                    {
-                        Directory.Delete(folder, true);
-                    }
-                    catch (IOException)
-                    {
-                    }
+                    RemoveService(folder);
                 }
             }
         }
@@ -121,7 +129,7 @@ namespace BackEnd.Tests
                 service.BeginOutputReadLine();
                 try
                 {
-                    DoorAccessService.Wait(() => { lock (output) return output.ToString().Contains("Restarting the door service") && output.ToString().Split(new[] { "The door service is running" }, StringSplitOptions.None).Length == 3; }, "the engine started again", 90);
+                    DoorAccessService.Wait(() => { string log; lock (output) log = output.ToString(); return log.Contains("Restarting the door service") && log.Split(new[] { "The door service is running" }, StringSplitOptions.None).Length == 3; }, "the engine started again", 90);
                     Assert.True(new ChannelFactory<IDoorRemote>(new BasicHttpBinding(), DOOR_REMOTE).CreateChannel().GetVersion().Success);
                     lock (output)
                         Assert.DoesNotContain("ERROR restarting", output.ToString());
@@ -131,13 +139,7 @@ namespace BackEnd.Tests
                     Syscall.kill(service.Id, Signum.SIGTERM);
                     service.WaitForExit(30000);
                     Hosts.Close(franchise.Close);
-                    try
-                    {
-                        Directory.Delete(folder, true);
-                    }
-                    catch (IOException)
-                    {
-                    }
+                    RemoveService(folder);
                 }
             }
         }
